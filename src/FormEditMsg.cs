@@ -261,7 +261,7 @@ namespace J2534_1Tool_0500
             {
                 // The defaults come from the selected uID's protocol, not from the channel's
                 // defaultFlags checked in SetFlagsMnu.
-                uint protocol_Default = J2534Protocols.GetProt((string)cboProt.SelectedItem);
+                ProtocolId protocol_Default = J2534Protocols.GetProt((string)cboProt.SelectedItem);
                 uint flags_Default = MainLogic.SetDefaultFlags(protocol_Default);
                 tbTxFlags.Text = TextCleanup.FlagsToText(flags_Default);
             }

@@ -1,4 +1,3 @@
-using J2534;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

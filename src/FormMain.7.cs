@@ -5,7 +5,6 @@ using System.Net.Sockets;
 using System.Windows.Forms;
 using Microsoft.Win32;
 
-using J2534;
 using ComponentFactory.Krypton.Toolkit;
 
 namespace J2534_1Tool_0500

@@ -597,4 +597,64 @@ namespace J2534_1Tool_0500
         public ToolStripMenuItem saveAll;
         public ToolStripMenuItem clear;
     };
+
+    /// <summary>
+    /// Holds the context menu for the outgoing message set, together with its items.
+    /// </summary>
+    public struct MsgOutMenu
+    {
+        public MsgOutMenu(ContextMenuStrip menu, ToolStripMenuItem delete, ToolStripMenuItem mod, ToolStripMenuItem ins,
+            ToolStripMenuItem scratch, ToolStripMenuItem pM, ToolStripMenuItem save, ToolStripMenuItem load,
+            ToolStripMenuItem clear)
+        {
+            this.menu = menu;
+            this.delete = delete;
+            this.mod = mod;
+            this.ins = ins;
+            this.scratch = scratch;
+            this.pM = pM;
+            this.save = save;
+            this.load = load;
+            this.clear = clear;
+        }
+        public ContextMenuStrip menu;
+        public ToolStripMenuItem delete;
+        public ToolStripMenuItem mod;
+        public ToolStripMenuItem ins;
+        public ToolStripMenuItem scratch;
+        public ToolStripMenuItem pM;
+        public ToolStripMenuItem save;
+        public ToolStripMenuItem load;
+        public ToolStripMenuItem clear;
+    };
+
+    /// <summary>
+    /// Holds the context menu of the flag boxes, together with its items.
+    /// </summary>
+    public struct FlagsMenu
+    {
+        public FlagsMenu(ContextMenuStrip menu, ToolStripMenuItem undo, ToolStripMenuItem cut, ToolStripMenuItem copy,
+            ToolStripMenuItem paste, ToolStripMenuItem selAll, ToolStripMenuItem edit, ToolStripMenuItem clear,
+            ToolStripMenuItem setDefault)
+        {
+            this.menu = menu;
+            this.undo = undo;
+            this.cut = cut;
+            this.copy = copy;
+            this.paste = paste;
+            this.selAll = selAll;
+            this.edit = edit;
+            this.clear = clear;
+            this.setDefault = setDefault;
+        }
+        public ContextMenuStrip menu;
+        public ToolStripMenuItem undo;
+        public ToolStripMenuItem cut;
+        public ToolStripMenuItem copy;
+        public ToolStripMenuItem paste;
+        public ToolStripMenuItem selAll;
+        public ToolStripMenuItem edit;
+        public ToolStripMenuItem clear;
+        public ToolStripMenuItem setDefault;
+    };
 }
