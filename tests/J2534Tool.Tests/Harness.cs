@@ -1,0 +1,68 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using J2534_1Tool_0500;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace J2534Tool.Tests
+{
+    /// <summary>
+    /// The main window as the program starts it, with the simulated device behind it. Handlers
+    /// are raised as the window's controls raise them.
+    /// </summary>
+    internal sealed class Window : IDisposable
+    {
+        public readonly FormMain Form;
+
+        public Window()
+        {
+            Form = new FormMain();
+            Form.Show();
+            Pump();
+        }
+
+        public MainLogic ML => Form.ML;
+
+        public static void Pump()
+        {
+            Application.DoEvents();
+        }
+
+        /// <summary>Runs the window's own handler, as a click on its control does.</summary>
+        public void Raise(string handler, object sender = null, EventArgs args = null)
+        {
+            MethodInfo m = typeof(FormMain).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic);
+            m.Invoke(Form, new[] { sender ?? Form, args ?? EventArgs.Empty });
+            Pump();
+        }
+
+        public static string LastLog => LogMain.GetLastEntry()?.Entry;
+
+        /// <summary>Loads the simulated device's driver and opens the device.</summary>
+        public Window Open()
+        {
+            Raise("conIfaceBtnLoad_Click");
+            Raise("conDevBtnOpen_Click");
+            Assert.True(ML.device.isOpen, LastLog);
+            return this;
+        }
+
+        /// <summary>Connects a physical channel of the protocol with its default settings.</summary>
+        public string Connect(ProtocolId protocol)
+        {
+            Form.conConCBoProtocolPhys.SelectedItem = protocol.ToString();
+            Raise("conConBtnConnectPhys_Click");
+            Assert.EndsWith("Physical - OK", LastLog);
+            return ML.globCurrChannelUID;
+        }
+
+        public void Dispose()
+        {
+            Form.Close();
+            Form.Dispose();
+            Pump();
+        }
+    }
+}
