@@ -302,7 +302,7 @@ namespace J2534_1Tool_0500
         {
             try
             {
-                if (connectTab.devicesCBO.Text == "no boxes found" || connectTab.devicesCBO.Text == "")
+                if (connectTab.devicesCBO.Text == "Plug in device and discover" || connectTab.devicesCBO.Text == "")
                 {
                     LogMain.WriteEntry(device.name, "Error: Must have a device connected in order to Open the Device", false);
                     return;

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using J2534_1Tool_0500;
@@ -15,6 +16,8 @@ namespace J2534Tool.Tests
     internal sealed class Window : IDisposable
     {
         public readonly FormMain Form;
+
+        private readonly int firstEntry = LogMain.Entries.Count;
 
         public Window()
         {
@@ -40,6 +43,15 @@ namespace J2534Tool.Tests
 
         public static string LastLog => LogMain.GetLastEntry()?.Entry;
 
+        /// <summary>Whether the results log holds the entry since this window started.</summary>
+        public bool Logged(string entry)
+        {
+            lock (LogMain.Entries)
+            {
+                return LogMain.Entries.Skip(firstEntry).Any(e => e.Entry == entry);
+            }
+        }
+
         /// <summary>Loads the simulated device's driver and opens the device.</summary>
         public Window Open()
         {
@@ -54,8 +66,9 @@ namespace J2534Tool.Tests
         {
             Form.conConCBoProtocolPhys.SelectedItem = protocol.ToString();
             Raise("conConBtnConnectPhys_Click");
-            Assert.EndsWith("Physical - OK", LastLog);
-            return ML.globCurrChannelUID;
+            string uid = ML.globCurrChannelUID;
+            Assert.True(Logged("PassThruConnect(" + uid + ") - Physical - OK"), LastLog);
+            return uid;
         }
 
         public void Dispose()
