@@ -35,7 +35,7 @@ namespace J2534_1Tool_0500
 			tbThresh.Text = "1";
 
 			// populate select type box
-			cboSType.DataSource = Enum.GetValues(typeof(SelectType)).Cast<SelectType>();
+			cboSType.DataSource = Enum.GetValues(typeof(SelectType)).Cast<SelectType>().ToList();
 
 			//loop through device channels
 			foreach (J2534ChannelPhysical PhysicalChannel in jDevice.channels)

@@ -55,7 +55,7 @@ namespace J2534_1Tool_0500
         public static PassThruMsg CreatePTMsgFromString(ProtocolId protocol, uint handle, uint flags, string msgString)
         {
             //netValue.Parse(HexStr) https://msdn.microsoft.com/en-us/library/system.runtime.remoting.metadata.w3cxsd2001.soaphexbinary.aspx
-            SoapHexBinary hexValue = SoapHexBinary.Parse(msgString);
+            SoapHexBinary hexValue = SoapHexBinary.Parse(msgString.Replace(" ", ""));
 
             uint numBytes = (uint)hexValue.Value.Length;
             PassThruMsg mTx = (new PassThruMsg(numBytes));

@@ -4976,7 +4976,7 @@ namespace J2534_1Tool_0500
         {
             if (ctrl.Name == "msgsGVMsgIn")
             {
-                Clipboard.SetText((String)((KryptonDataGridView)ctrl).SelectedRows[0].Cells[4].Value);
+                Clipboard.SetText((String)((KryptonDataGridView)ctrl).SelectedRows[0].Cells[5].Value);
             }
         }
 
@@ -5001,11 +5001,12 @@ namespace J2534_1Tool_0500
                 //cut and paste into lines of csv formated messages
                 foreach (DataGridViewRow selRow in selectRows)
                 {
-                    // Column 0 is not copied; each line holds columns 1-4 as comma-separated text.
+                    // Column 0 is not copied; each line holds columns 1-5 as comma-separated text.
                     clipBoardStr += (String)selRow.Cells[1].Value + ",";
                     clipBoardStr += (String)selRow.Cells[2].Value + ",";
                     clipBoardStr += (String)selRow.Cells[3].Value + ",";
-                    clipBoardStr += (String)selRow.Cells[4].Value + Environment.NewLine;
+                    clipBoardStr += (String)selRow.Cells[4].Value + ",";
+                    clipBoardStr += (String)selRow.Cells[5].Value + Environment.NewLine;
                 }
 
                 Clipboard.SetText(clipBoardStr);
@@ -5029,7 +5030,7 @@ namespace J2534_1Tool_0500
                     return;
                 }
                 int filterIdx = selChannel.nextFilterIdx();
-                String msgStr = (String)selRow.Cells[4].Value;
+                String msgStr = (String)selRow.Cells[5].Value;
                 String prettyMask = GetMaskFromPattern(msgStr);
                 selChannel.SetFilter(filterIdx, FilterDef.NONE, prettyMask, msgStr, 0x00);
                 SetFilterTab();

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -41,6 +42,39 @@ namespace J2534Tool.Tests
             Pump();
         }
 
+        /// <summary>A form's private control, as the form's own code sees it.</summary>
+        public static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+        }
+
+        /// <summary>Runs a form's own handler, as a click on its control does.</summary>
+        public static void RaiseOn(object form, string handler)
+        {
+            form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { form, EventArgs.Empty });
+            Pump();
+        }
+
+        /// <summary>
+        /// Runs open, which shows a modal dialog of type T; once the dialog is up, look reads it
+        /// and the dialog is closed as its user closes it.
+        /// </summary>
+        public static void Modal<T>(Action open, Action<T> look) where T : Form
+        {
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (dialog == null) { return; }
+                timer.Stop();
+                look(dialog);
+                dialog.Close();
+            };
+            timer.Start();
+            open();
+            timer.Dispose();
+        }
+
         public static string LastLog => LogMain.GetLastEntry()?.Entry;
 
         /// <summary>Whether the results log holds the entry since this window started.</summary>
@@ -71,8 +105,58 @@ namespace J2534Tool.Tests
             return uid;
         }
 
+        /// <summary>Brings a page to the front, as a click on its tab does.</summary>
+        public void Show(TabPage page)
+        {
+            Form.navigator.SelectedPage = (ComponentFactory.Krypton.Navigator.KryptonPage)page;
+            Pump();
+        }
+
+        /// <summary>Enters a value for a parameter on the Config page and presses Set.</summary>
+        public void SetConfig(string parameter, string value)
+        {
+            Show(Form.navConfig);
+            ConfigParameterElt row = ML.configTab.parameters.First(p => p.name.Visible && p.name.Text == parameter);
+            row.mod.Text = value;
+            Raise("confBtnSet_Click");
+        }
+
+        /// <summary>Echo on and a pass-all filter, so what the channel sends comes back.</summary>
+        public void EchoAndPassAll()
+        {
+            SetConfig("ECHO_PHYSICAL_CHANNEL_TX", "1");
+            Show(Form.navFilters);
+            Raise("filtBtnCreatePassAll_Click");
+            Raise("filtBtnApply_Click");
+        }
+
+        /// <summary>Types a message into the Messages page and sends it.</summary>
+        public void Send(string message)
+        {
+            Show(Form.navMessages);
+            Form.msgsTbMsg.Text = message;
+            Raise("msgsBtnSend_Click");
+            Assert.Equal("PassThruQueueMsgs - OK", LastLog);
+        }
+
+        /// <summary>Reads once with the page's read timeout.</summary>
+        public List<MessageInElement> ReadOnce()
+        {
+            Raise("msgsBtnReadMsgs_Click");
+            return LogMessagesIn.GetAllEntries();
+        }
+
+        /// <summary>
+        /// Closes the window as the user does. The logs are the program's statics, kept for one
+        /// window in a process, so this window's observers are taken off them.
+        /// </summary>
         public void Dispose()
         {
+            LogMain.RemoveObserver(Field<ILogObserver>(ML, "TB"));
+            LogMain.RemoveObserver(Field<ILogObserver>(ML, "SB"));
+            LogMessagesIn.RemoveObserver(Field<ILogObserver>(ML, "MsgsIn"));
+            LogMessagesIn.RemoveObserver(Field<ILogObserver>(ML, "MsgCount"));
+            LogMessagesOut.RemoveObserver(Field<ILogObserver>(ML, "MsgsOut"));
             Form.Close();
             Form.Dispose();
             Pump();

@@ -1,0 +1,158 @@
+using System;
+using System.Diagnostics;
+using System.Linq;
+using System.Windows.Forms;
+using J2534_1Tool_0500;
+using Xunit;
+
+namespace J2534Tool.Tests
+{
+    public class MessagesTests
+    {
+        private static Window Echoing(ProtocolId protocol = ProtocolId.CAN)
+        {
+            Window w = new Window();
+            try
+            {
+                w.Open().Connect(protocol);
+                w.EchoAndPassAll();
+                w.Raise("msgsBtnClear_Click");
+                w.Form.msgsChkBxPad.Checked = false;
+                return w;
+            }
+            catch
+            {
+                w.Dispose();
+                throw;
+            }
+        }
+
+        [Fact]
+        public void ASentMessageIsReadBackIntoTheGrid()
+        {
+            using (Window w = Echoing())
+            {
+                w.Form.msgsTbMsgHandle.Text = "7";
+                w.Send("0 0 7e0 02 10 03");
+                MessageInElement row = w.ReadOnce().Single();
+                Assert.Equal("00 00 07 E0 02 10 03", w.Form.msgsTbMsg.Text);
+                Assert.Equal("00 00 07 E0 02 10 03", row.data);
+                Assert.Equal("CAN - 0x060E - 0", row.prot);
+                Assert.Equal("0x00000001", row.rxStatus);
+                Assert.Equal("7", row.handle);
+                Assert.Single(w.Form.msgsGVMsgIn.Rows.Cast<DataGridViewRow>());
+                Assert.Matches(@"^\d+, \d+$", row.timestamp);
+                Window.Pump();
+                Assert.StartsWith("In: ", w.Form.globalLblMsgStatus.Text);
+            }
+        }
+
+        [Fact]
+        public void TheCanPadBoxPadsToTwelveBytes()
+        {
+            using (Window w = Echoing())
+            {
+                w.Form.msgsChkBxPad.Checked = true;
+                w.Send("00 00 07 E0 01");
+                Assert.Equal("00 00 07 E0 01 00 00 00 00 00 00 00", w.ReadOnce().Single().data);
+            }
+        }
+
+        [Fact]
+        public void StartReadsAtTheRateUntilStop()
+        {
+            using (Window w = Echoing())
+            {
+                w.Form.msgsTbRate.Text = "20";
+                w.Raise("msgsBtnStart_Click", w.Form.msgsBtnStart);
+                Assert.Equal("Stop", w.Form.msgsBtnStart.Text);
+                w.Send("00 00 07 E0 01");
+                Stopwatch clock = Stopwatch.StartNew();
+                while (LogMessagesIn.Count() == 0 && clock.ElapsedMilliseconds < 3000) { Window.Pump(); }
+                Assert.Equal(1, LogMessagesIn.Count());
+                w.Raise("msgsBtnStart_Click", w.Form.msgsBtnStart);
+                Assert.Equal("Start", w.Form.msgsBtnStart.Text);
+                w.Send("00 00 07 E0 02");
+                System.Threading.Thread.Sleep(200);
+                Window.Pump();
+                Assert.Equal(1, LogMessagesIn.Count());
+            }
+        }
+
+        [Fact]
+        public void OnlyTickedChannelsAreRead()
+        {
+            using (Window w = Echoing())
+            {
+                w.Send("00 00 07 E0 01");
+                w.Form.msgsChkProtsTV.Nodes[0].Checked = false;
+                Window.Pump();
+                Assert.Empty(w.ReadOnce());
+                w.Form.msgsChkProtsTV.Nodes[0].Checked = true;
+                Window.Pump();
+                Assert.Single(w.ReadOnce());
+            }
+        }
+
+        [Fact]
+        public void ClearRxQueueDropsWhatWasReceivedAndClearEmptiesTheGrid()
+        {
+            using (Window w = Echoing())
+            {
+                w.Send("00 00 07 E0 01");
+                w.Raise("msgsBtnClearRX_Click");
+                Assert.Empty(w.ReadOnce());
+                w.Raise("msgsBtnClearTX_Click");
+                w.Send("00 00 07 E0 02");
+                Assert.Single(w.ReadOnce());
+                w.Raise("msgsBtnClear_Click");
+                Assert.Equal(0, LogMessagesIn.Count());
+                Assert.Empty(w.Form.msgsGVMsgIn.Rows.Cast<DataGridViewRow>());
+            }
+        }
+
+        [Fact]
+        public void PassThruSelectTicksTheChannelsHoldingMessages()
+        {
+            using (Window w = Echoing())
+            {
+                w.Send("00 00 07 E0 01");
+                w.Connect(ProtocolId.J1850VPW);
+                using (FormPTSelect select = new FormPTSelect { jDevice = w.ML.device })
+                {
+                    select.Show();
+                    Window.Pump();
+                    CheckedListBox channels = Window.Field<CheckedListBox>(select, "clbChannels");
+                    Assert.Equal(2, channels.Items.Count);
+                    channels.SetItemChecked(0, true);
+                    channels.SetItemChecked(1, true);
+                    Window.RaiseOn(select, "btnRun_Click");
+                    Assert.Equal(new[] { "CAN - 0x060E - 0" }, channels.CheckedItems.Cast<object>().Select(i => i.ToString()));
+                }
+            }
+        }
+
+        [Fact]
+        public void TheReceivedMessageMenuTakesTheRowsColumns()
+        {
+            using (Window w = Echoing())
+            {
+                w.Send("00 00 07 E0 01 02");
+                w.ReadOnce();
+                w.Form.msgsGVMsgIn.Rows[0].Selected = true;
+                w.ML.EMenuMsgInFilt(w.Form.msgsGVMsgIn);
+                J2534Filter filter = w.ML.device.channels[0].filters[1];
+                Assert.Equal("00 00 07 E0 01 02", filter.pattern);
+                Assert.Equal(FilterDef.NONE, filter.filterType);
+                bool txMsgType = false;
+                Window.Modal<FormRxStatus>(() => w.ML.EMenuMsgOutRxStatus(w.Form.msgsGVMsgIn),
+                    d => txMsgType = Window.Field<CheckBox>(d, "chkBx00").Checked);
+                Assert.True(txMsgType);
+                w.ML.EMenuMsgInCopyData(w.Form.msgsGVMsgIn);
+                Assert.Equal("00 00 07 E0 01 02", Clipboard.GetText());
+                w.ML.EMenuMsgInCopyLine(w.Form.msgsGVMsgIn);
+                Assert.EndsWith(",CAN - 0x060E - 0,0x00000001,0,00 00 07 E0 01 02" + Environment.NewLine, Clipboard.GetText());
+            }
+        }
+    }
+}
