@@ -508,7 +508,7 @@ static long doStopFilter(u32 id, u32 filterId)
 }
 long PassThruStopMsgFilter(u32 id, u32 filterId) { LOCKED(doStopFilter(id, filterId)); }
 
-static int progCapable(u32 pin) { return pin == 6 || pin == 9 || pin == 11 || pin == 12 || pin == 13 || pin == 14; }
+static int progCapable(u32 pin) { return pin == 6 || pin == 8 || pin == 9 || pin == 11 || pin == 12 || pin == 13 || pin == 14; }
 
 /* One pin at a time holds a voltage or the short; setting another moves it there. */
 static long doSetProgrammingVoltage(u32 dev, RESOURCE_STRUCT rs, u32 voltage)
@@ -675,9 +675,11 @@ static long deviceIoctl(u32 ioctl, void *in, void *out)
     case READ_PIN_VOLTAGE: {
         RESOURCE_STRUCT *rs = in;
         if (!rs || !out || !rs->ResourceListPtr || rs->NumOfResources != 1) return fail(ERR_NULL_PARAMETER, "Give one pin and a result");
-        if (rs->Connector != J1962) return fail(ERR_PIN_NOT_SUPPORTED, "Connector 0x%X is not the same as the device's J1962", rs->Connector);
         u32 pin = rs->ResourceListPtr[0];
-        if (pin < 1 || pin > 16 || pin == 4 || pin == 5) return fail(ERR_PIN_NOT_SUPPORTED, "Pin %u can't be read", pin);
+        if (pin < 1 || pin > 16) return fail(ERR_PIN_NOT_SUPPORTED, "There is no pin %u", pin);
+        /* Pins 1 and 3, and the pins of other connectors, have no voltage sense. */
+        if (rs->Connector != J1962 || pin == 1 || pin == 3 || pin == 4 || pin == 5)
+            return fail(ERR_IOCTL_VALUE_NOT_SUPPORTED, "Pin %u of connector 0x%X is not read", pin, rs->Connector);
         *(u32 *)out = pin == 16 ? envU32("J2534SIM_VBATT_MV", 12600) : (pin == progPin && progVoltage != SHORT_TO_GROUND ? progVoltage : 0);
         return NOERR;
     }
