@@ -88,7 +88,8 @@ namespace J2534_1Tool_0500 {
 
                             cfgInfo += "Protocol=" + currChannelLog.protocol + Environment.NewLine;
                             cfgInfo += "ChID=" + currChannelLog.channelId + Environment.NewLine;
-                            cfgInfo += "LocalFlags=" + currChannelLog.flags + Environment.NewLine;
+                            cfgInfo += "ConnectFlags=" + currChannelLog.flags + Environment.NewLine;
+                            cfgInfo += "LocalFlags=" + currChannelLog.localFlags + Environment.NewLine;
                             cfgInfo += "LocalAddress=" + TextCleanup.ByteArrToByteString(currChannelLog.localAddr) + Environment.NewLine;
                             cfgInfo += "RemoteFlags=" + currChannelLog.remoteFlags + Environment.NewLine;
                             cfgInfo += "RemoteAddress=" + TextCleanup.ByteArrToByteString(currChannelLog.remoteAddr) + Environment.NewLine;

@@ -46,7 +46,7 @@ namespace J2534_1Tool_0500 {
 
                         if (DeviceReady(ML.connectTab.devicesCBO, devicesText)) {
 
-                            ML.connectTab.devicesCBO.SelectedItem = devicesText;
+                            ML.connectTab.devicesCBO.SelectedItem = ((List<SDevice>)ML.connectTab.devicesCBO.DataSource).Find(d => d.deviceName == devicesText);
                         } else {
 
                             // Answering No abandons the load before the device is opened.
@@ -94,21 +94,21 @@ namespace J2534_1Tool_0500 {
 
                 Dictionary<string, string> keysValues = new Dictionary<string, string>();
 
-                // Keys build up until the next header is read, and only then is the channel
-                // created. The header line itself has no '=', so SaveKeyValuePair ignores it.
+                // Keys build up until the next header is read or the file ends, and only then is
+                // the channel created. The header line itself has no '=', so SaveKeyValuePair ignores it.
                 while (section == Section.Channel && line != null) {
 
                     SaveKeyValuePair(line, ref keysValues);
 
                     line = sr.ReadLine();
 
-                    if (line != null && line[0] == '[' && line[line.Length - 1] == ']') {
-
-                        ML.connectTab.protocolsCBOPhys.SelectedItem = keysValues["Protocol"];
+                    if (line == null || (line[0] == '[' && line[line.Length - 1] == ']')) {
 
                         // GetSectionIdx leaves idxLog at -1 for a "[Channel-Pnn]" header, so this
                         // branch handles physical channels.
                         if (idxLog < 0) {
+
+                            ML.connectTab.protocolsCBOPhys.SelectedItem = keysValues["Protocol"];
 
                             // The saved baud rate becomes the only item, so it can be selected
                             // even if the protocol's own list does not offer it.
@@ -136,10 +136,13 @@ namespace J2534_1Tool_0500 {
                             }
                         } else {
 
-                            ML.connectTab.ConnFlagsTbLog.Text = keysValues["ConnectFlags"];
-                            ML.connectTab.localTxFlagsTbLog.Text = keysValues["LocalFlags"];
+                            // The logical channel goes on the physical channel in slot idxPhys.
+                            ML.connectTab.protocolsCBOPhys.SelectedItem = ML.device.channels[idxPhys].uID;
+                            ML.connectTab.protocolsCBOLog.SelectedItem = keysValues["Protocol"];
+                            ML.connectTab.ConnFlagsTbLog.Text = TextCleanup.StrDecToFlags(keysValues["ConnectFlags"]);
+                            ML.connectTab.localTxFlagsTbLog.Text = TextCleanup.StrDecToFlags(keysValues["LocalFlags"]);
                             ML.connectTab.localAddrTbLog.Text = keysValues["LocalAddress"];
-                            ML.connectTab.remoteTxFlagsTbLog.Text = keysValues["RemoteFlags"];
+                            ML.connectTab.remoteTxFlagsTbLog.Text = TextCleanup.StrDecToFlags(keysValues["RemoteFlags"]);
                             ML.connectTab.remoteAddrTbLog.Text = keysValues["RemoteAddress"];
 
                             int newChId = ML.ConnectLogical(); // newChId is playing catalist for later getConfig
@@ -185,7 +188,7 @@ namespace J2534_1Tool_0500 {
 
                     line = sr.ReadLine();
 
-                    if (line != null && line[0] == '[' && line[line.Length - 1] == ']') {
+                    if (line == null || (line[0] == '[' && line[line.Length - 1] == ']')) {
 
                         if (ML.device.channels[idxPhys] != null) {
                             
@@ -235,7 +238,7 @@ namespace J2534_1Tool_0500 {
 
                     line = sr.ReadLine();
 
-                    if (line != null && line[0] == '[' && line[line.Length - 1] == ']') {
+                    if (line == null || (line[0] == '[' && line[line.Length - 1] == ']')) {
 
                         string currUID;
 
@@ -328,7 +331,7 @@ namespace J2534_1Tool_0500 {
 
                     line = sr.ReadLine();
 
-                    if (line != null && line[0] == '[' && line[line.Length - 1] == ']') {
+                    if (line == null || (line[0] == '[' && line[line.Length - 1] == ']')) {
 
                         try {
 
