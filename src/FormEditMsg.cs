@@ -240,6 +240,7 @@ namespace J2534_1Tool_0500
         {
             FormMsgFlags FormMsgFlags = new FormMsgFlags();
             FormMsgFlags.flags = TextCleanup.TextToFlags(tbTxFlags.Text);
+            FormMsgFlags.prot_MF = J2534Protocols.GetProt((string)cboProt.SelectedItem);
             FormMsgFlags.ShowDialog(this);
 
             if (FormMsgFlags.editFlags)

@@ -5220,7 +5220,7 @@ namespace J2534_1Tool_0500
             ProtocolId selectedProt = 0;
 
             //get channel type to figure out applicable flags
-            if (ctrl.Name == "conConTbConFlags")
+            if (ctrl.Name == "conConTbConFlagsPhys")
             {
                 selectedProt = J2534Protocols.GetProt((String)connectTab.protocolsCBOPhys.SelectedItem);
             }
@@ -5255,7 +5255,7 @@ namespace J2534_1Tool_0500
                 J2534Channel selChannel = device.GetChannel(globCurrChannelUID);
                 if (selChannel != null)
                 {
-                    flagsMenu.setDefault.Visible = (ctrl.Name != "conConTbConFlags") && (selChannel.defaultFlags != 0);
+                    flagsMenu.setDefault.Visible = (ctrl.Name != "conConTbConFlagsPhys") && (selChannel.defaultFlags != 0);
                 }
             }
         }

@@ -354,7 +354,9 @@ static long doLogicalConnect(u32 physId, u32 prot, u32 flags, void *desc, u32 *c
     int onCan = p->protocol == CAN, onFd = p->protocol == FD_CAN;
     if (!((prot == ISO15765_LOGICAL && (onCan || onFd)) || ((prot == J1939_LOGICAL || prot == TP2_0_LOGICAL) && onCan)))
         return fail(ERR_LOG_CHAN_NOT_ALLOWED, "Logical protocol 0x%X is not allowed on protocol 0x%X", prot, p->protocol);
-    if (flags & ~0x80u) return fail(ERR_FLAG_NOT_SUPPORTED, "Logical connect flags 0x%08X are not supported", flags);
+    /* FULL_DUPLEX and ISO15765_ON_J1939 for ISO 15765, RECEIVE_BROADCAST for J1939 and TP2.0 */
+    if (flags & ~(prot == ISO15765_LOGICAL ? 0x20001u : 0x10000u))
+        return fail(ERR_FLAG_NOT_SUPPORTED, "Logical connect flags 0x%08X are not supported for protocol 0x%X", flags, prot);
     Channel *siblings = logs[p - phys];
     ISO15765_CHANNEL_DESCRIPTOR *d = desc;
     if (prot == ISO15765_LOGICAL) {

@@ -35,7 +35,7 @@ namespace J2534Tool.Tests
                 w.Connect(ProtocolId.CAN);
                 w.EchoAndPassAll();
                 w.Form.conConCBoProtocolLog.SelectedItem = "ISO15765_LOGICAL";
-                w.Form.conConTbConnFlagsLog.Text = "0x00000080";
+                w.Form.conConTbConnFlagsLog.Text = "0x00000001";
                 w.Form.conConTbTxFlagsLogLoc.Text = "0x00000040";
                 w.Form.conConTbLogAddrLoc.Text = "00 00 07 E0 00";
                 w.Form.conConTbLogAddrRem.Text = "00 00 07 E8 00";
@@ -73,7 +73,7 @@ namespace J2534Tool.Tests
 
                 J2534ChannelLogical iso = device.channels[0].logicalChannels[0];
                 Assert.Equal(ProtocolId.ISO15765_LOGICAL, iso.protocol);
-                Assert.Equal(0x80u, iso.flags);
+                Assert.Equal(0x1u, iso.flags);
                 Assert.Equal(0x40u, iso.localFlags);
                 Assert.Equal(new byte[] { 0, 0, 7, 0xE8, 0 }, iso.remoteAddr);
 
