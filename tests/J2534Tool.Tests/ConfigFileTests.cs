@@ -7,22 +7,26 @@ namespace J2534Tool.Tests
 {
     public class ConfigFileTests
     {
+        private static readonly string path = Path.Combine(Path.GetTempPath(), "j2534tool-test.cfg");
+
+        /// <summary>File > Save As, then File > Save.</summary>
         private static string SaveFrom(Window w)
         {
-            string path = Path.Combine(Path.GetTempPath(), "j2534tool-test.cfg");
-            w.ML.device.fileName = path;
+            File.Delete(path);
+            Window.ChooseFile(() => w.ML.FMnuSaveAs(), path);
+            Assert.Equal(path, w.ML.device.fileName);
+            File.Delete(path);
             w.ML.FMnuSave();
             return path;
         }
 
         /// <summary>A fresh program with the driver loaded opens the file.</summary>
-        private static Window LoadInto(string path)
+        private static Window LoadInto(string file)
         {
             LogMessagesOut.Clear();
             Window w = new Window();
             w.Raise("conIfaceBtnLoad_Click");
-            ConfigFile.LoadBoxCfg(w.Form, w.ML, path);
-            Window.Pump();
+            Window.ChooseFile(() => w.ML.FMnuOpen(), file);
             return w;
         }
 

@@ -61,18 +61,36 @@ namespace J2534Tool.Tests
         /// </summary>
         public static void Modal<T>(Action open, Action<T> look) where T : Form
         {
+            WhenShown(f => f is T, f => { look((T)f); f.Close(); }, open);
+        }
+
+        /// <summary>
+        /// Runs open, which shows a file dialog, and answers it with the path as its user does:
+        /// typed into the file name box, then Save or Open.
+        /// </summary>
+        public static void ChooseFile(Action open, string path)
+        {
+            WhenShown(f => f.GetType().Name == "DialogForm", f =>
+            {
+                f.Controls.OfType<ComboBox>().First(c => c.DropDownStyle != ComboBoxStyle.DropDownList).Text = path;
+                f.Controls.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
+            }, open);
+        }
+
+        private static void WhenShown(Func<Form, bool> which, Action<Form> act, Action open)
+        {
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && which(f));
                 if (dialog == null) { return; }
                 timer.Stop();
-                look(dialog);
-                dialog.Close();
+                act(dialog);
             };
             timer.Start();
             open();
             timer.Dispose();
+            Pump();
         }
 
         public static string LastLog => LogMain.GetLastEntry()?.Entry;

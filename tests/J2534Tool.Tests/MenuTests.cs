@@ -76,6 +76,24 @@ namespace J2534Tool.Tests
         }
 
         [Fact]
+        public void TheOutgoingSetIsSavedAndLoadedAsAMessageFile()
+        {
+            using (Window w = WithCan())
+            {
+                LogMessagesOut.AddMessage(new MessageOutElement("CAN - 0x060E - 0", "0x00000000", "00 00 07 E0 01", "first, with a comma"));
+                LogMessagesOut.AddMessage(new MessageOutElement("CAN - 0x060E - 0", "0x00000100", "00 00 07 E0 02", "second"));
+                Window.Pump();
+                string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "j2534tool-test.msg");
+                System.IO.File.Delete(path);
+                Window.ChooseFile(() => w.ML.FMnuMsgOutSave(), path);
+                w.ML.EMenuClear(w.Form.msgsGVMsgOut);
+                Window.ChooseFile(() => w.ML.FMnuMsgOutLoad(), path);
+                Assert.Equal(new[] { "first, with a comma", "second" }, LogMessagesOut.MessagesOut.Select(m => m.comments));
+                Assert.Equal("0x00000100", LogMessagesOut.MessagesOut[1].txFlags);
+            }
+        }
+
+        [Fact]
         public void FlagDialogsEditTheirBoxes()
         {
             using (Window w = WithCan())

@@ -48,6 +48,29 @@ namespace J2534Tool.Tests
         }
 
         [Fact]
+        public void SaveAllAndSaveSelectedWriteTheReceivedRows()
+        {
+            using (Window w = Echoing())
+            {
+                w.Send("00 00 07 E0 01");
+                w.Send("00 00 07 E0 02");
+                w.ReadOnce();
+                string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "j2534tool-test.in");
+                System.IO.File.Delete(path);
+                Window.ChooseFile(() => w.ML.FMnuMsgInSaveAll(), path);
+                string[] lines = System.IO.File.ReadAllLines(path);
+                Assert.Equal(2, lines.Length);
+                Assert.EndsWith(",CAN - 0x060E - 0,0x00000001,00 00 07 E0 02", lines[1]);
+
+                w.Form.msgsGVMsgIn.ClearSelection();
+                w.Form.msgsGVMsgIn.Rows[0].Selected = true;
+                System.IO.File.Delete(path);
+                Window.ChooseFile(() => w.ML.FMnuMsgInSaveSel(), path);
+                Assert.EndsWith("00 00 07 E0 01", System.IO.File.ReadAllLines(path).Single());
+            }
+        }
+
+        [Fact]
         public void TheCanPadBoxPadsToTwelveBytes()
         {
             using (Window w = Echoing())
