@@ -29,6 +29,22 @@ namespace J2534Tool.Tests
 
         public MainLogic ML => Form.ML;
 
+        /// <summary>A window made ready by setup; closed again when setup fails.</summary>
+        public static Window With(Action<Window> setup)
+        {
+            Window w = new Window();
+            try
+            {
+                setup(w);
+                return w;
+            }
+            catch
+            {
+                w.Dispose();
+                throw;
+            }
+        }
+
         public static void Pump()
         {
             Application.DoEvents();

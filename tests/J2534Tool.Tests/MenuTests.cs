@@ -9,19 +9,12 @@ namespace J2534Tool.Tests
     {
         private static Window WithCan()
         {
-            Window w = new Window();
-            try
+            return Window.With(w =>
             {
                 w.Open().Connect(ProtocolId.CAN);
                 w.Show(w.Form.navMessages);
                 LogMessagesOut.Clear();
-                return w;
-            }
-            catch
-            {
-                w.Dispose();
-                throw;
-            }
+            });
         }
 
         private static void SelectOutRow(Window w, int row)

@@ -11,20 +11,13 @@ namespace J2534Tool.Tests
     {
         private static Window Echoing(ProtocolId protocol = ProtocolId.CAN)
         {
-            Window w = new Window();
-            try
+            return Window.With(w =>
             {
                 w.Open().Connect(protocol);
                 w.EchoAndPassAll();
                 w.Raise("msgsBtnClear_Click");
                 w.Form.msgsChkBxPad.Checked = false;
-                return w;
-            }
-            catch
-            {
-                w.Dispose();
-                throw;
-            }
+            });
         }
 
         [Fact]

@@ -10,17 +10,7 @@ namespace J2534Tool.Tests
     {
         private static Window Connected(ProtocolId protocol)
         {
-            Window w = new Window();
-            try
-            {
-                w.Open().Connect(protocol);
-                return w;
-            }
-            catch
-            {
-                w.Dispose();
-                throw;
-            }
+            return Window.With(w => w.Open().Connect(protocol));
         }
 
         private static int WaitForMessages(int count, int ms)

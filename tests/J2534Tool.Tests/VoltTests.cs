@@ -9,17 +9,7 @@ namespace J2534Tool.Tests
     {
         private static Window OnVoltPage()
         {
-            Window w = new Window();
-            try
-            {
-                w.Open().Show(w.Form.navVolt);
-                return w;
-            }
-            catch
-            {
-                w.Dispose();
-                throw;
-            }
+            return Window.With(w => w.Open().Show(w.Form.navVolt));
         }
 
         private static VoltSetPinElt Pin(Window w, uint pin)
