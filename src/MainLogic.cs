@@ -338,12 +338,12 @@ namespace J2534_1Tool_0500
 
                 PopulateDllInfo();                
 
-                //update device data
-                UpdateDeviceData();
-
                 //show device info
                 AppendVersionData();
                 LogMain.WriteEntry(device.name, "PassThruReadVersion() - OK", false);
+
+                //update device data, with the version just read
+                UpdateDeviceData();
 
                 //populate channels for Phys Prot access
                 SetPhysicalProtocolData(true);

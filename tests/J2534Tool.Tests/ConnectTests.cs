@@ -42,7 +42,7 @@ namespace J2534Tool.Tests
             {
                 w.Open();
                 Assert.Contains("Name: J2534 Simulator", w.Form.conDevWLblData.Text);
-                Assert.Contains("Status: Open", w.Form.conDevWLblData.Text);
+                Assert.Contains("Version: 1.0.0\nStatus: Open", w.Form.conDevWLblData.Text);
                 Assert.Contains("Device Firmware Version: 1.0.0", w.Form.conInfoWLblInfo.Text);
                 Assert.NotEqual(0u, w.ML.device.serialNumber);
                 List<string> protocols = (List<string>)w.Form.conConCBoProtocolPhys.DataSource;
