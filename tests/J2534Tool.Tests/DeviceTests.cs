@@ -47,6 +47,27 @@ namespace J2534Tool.Tests
         }
 
         [Fact]
+        public void FreeSlotsAreEmptyOnesFirstThenRemovedOrStoppedOnes()
+        {
+            J2534ChannelPhysical can = ConnectCan();
+            for (int i = 0; i < 10; i++)
+            {
+                can.SetFilter(i, i == 3 ? FilterDef.NONE : FilterDef.PASS_FILTER, "00 00 00 00", "00 00 00 00");
+                can.StartPeriodicMessage(i, "00 00 07 DF 01", 1000, 0, i != 5);
+            }
+            Assert.Equal(0u, can.filters[3].filterId);
+            Assert.Equal(0u, can.periodicMsgs[5].msgId);
+            Assert.Equal(3, can.nextFilterIdx());
+            Assert.Equal(5, can.nextPMIdx());
+            can.RemoveFilter(7);
+            can.filters[8] = null;
+            Assert.Equal(8, can.nextFilterIdx());
+            Assert.Throws<AppException>(() => can.SetFilter(0, FilterDef.PASS_FILTER, "00", "00"));
+            can.ClearPeriodicMessages();
+            Assert.Equal(0, can.nextPMIdx());
+        }
+
+        [Fact]
         public void TheDevicesOwnErrorTextReachesTheCaller()
         {
             ConnectCan();
