@@ -2,7 +2,6 @@ namespace J2534_1Tool_0500
 {
     using System;
     using System.Collections.Generic;
-    using System.Runtime.InteropServices;
     using Microsoft.Win32;
 
     /// <summary>

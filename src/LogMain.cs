@@ -27,11 +27,11 @@ namespace J2534_1Tool_0500
         }
 
         /// <summary>
-        /// isError is kept with the entry; every caller writes plain results.
+        /// Every caller passes false for isError; errors are told by their text.
         /// </summary>
         public static void WriteEntry(string device, string text, bool isError)
         {
-            LogEntry entry = new LogEntry { Device = device ?? "", Entry = text, IsError = isError };
+            LogEntry entry = new LogEntry { Device = device ?? "", Entry = text };
             lock (Entries)
             {
                 Entries.Add(entry);
@@ -55,7 +55,6 @@ namespace J2534_1Tool_0500
     {
         public string Device { get; set; }
         public string Entry { get; set; }
-        public bool IsError;
     }
 
     /// <summary>

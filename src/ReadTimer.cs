@@ -6,8 +6,7 @@ namespace J2534_1Tool_0500
     /// <summary>
     /// The one reader of received messages. For each monitored channel of the device, physical
     /// and logical, it reads what is queued and hands each message to LogMessagesIn. The timer
-    /// reads on a pool thread; a read still running when the next tick comes makes that tick
-    /// pass.
+    /// reads on a pool thread.
     /// </summary>
     static class ReadTimer
     {
@@ -21,7 +20,7 @@ namespace J2534_1Tool_0500
             StopTimer();
             timerDevice = device;
             timer = new Timer(intervalMs);
-            timer.Elapsed += (s, e) => ReadOnTimer();
+            timer.Elapsed += (s, e) => ReadMsgs(timerDevice, 0);
             timer.AutoReset = true;
             timer.Start();
         }
@@ -44,23 +43,15 @@ namespace J2534_1Tool_0500
             }
         }
 
-        private static void ReadOnTimer()
-        {
-            if (!System.Threading.Monitor.TryEnter(readLock)) { return; }
-            try
-            {
-                ReadMsgs(timerDevice, 0);
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(readLock);
-            }
-        }
-
+        /// <summary>
+        /// A read that starts while another is running returns at once, so a timer tick and Read
+        /// Once never wait on each other.
+        /// </summary>
         public static void ReadMsgs(J2534Device device, uint timeout)
         {
             if (device == null || !device.isOpen) { return; }
-            lock (readLock)
+            if (!System.Threading.Monitor.TryEnter(readLock)) { return; }
+            try
             {
                 foreach (J2534ChannelPhysical phys in device.channels)
                 {
@@ -71,6 +62,10 @@ namespace J2534_1Tool_0500
                         if (log != null) { ReadChannel(device, log, timeout); }
                     }
                 }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(readLock);
             }
         }
 
