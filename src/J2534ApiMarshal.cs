@@ -34,7 +34,6 @@ namespace J2534_1Tool_0500
             {
                 IntPtr p = Marshal.AllocHGlobal(Math.Max(size, 1));
                 blocks.Add(p);
-                for (int i = 0; i < size; i++) { Marshal.WriteByte(p, i, 0); }
                 return p;
             }
 
@@ -477,7 +476,7 @@ namespace J2534_1Tool_0500
             using (NativeBlocks nb = new NativeBlocks())
             {
                 RESOURCE_STRUCT resources = nb.Resources(input.connector, input.resourceList.Select(r => (uint)r));
-                IntPtr pOut = nb.Alloc(4);
+                IntPtr pOut = nb.UInts(new[] { 0u });
                 api.PassThruIoctl(target, ioctl, nb.Struct(resources), pOut);
                 output = unchecked((uint)Marshal.ReadInt32(pOut));
             }

@@ -12,15 +12,13 @@ namespace J2534_1Tool_0500
     {
         const uint MaxMsgsPerRead = 100;
         static Timer timer;
-        static J2534Device timerDevice;
         static readonly object readLock = new object();
 
         public static void SetTimer(J2534Device device, uint intervalMs)
         {
             StopTimer();
-            timerDevice = device;
             timer = new Timer(intervalMs);
-            timer.Elapsed += (s, e) => ReadMsgs(timerDevice, 0);
+            timer.Elapsed += (s, e) => ReadMsgs(device, 0);
             timer.AutoReset = true;
             timer.Start();
         }

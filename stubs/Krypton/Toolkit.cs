@@ -70,7 +70,8 @@ namespace ComponentFactory.Krypton.Toolkit
 
     public class KryptonWrapLabel : Label
     {
-        public ContentValues Values { get { return new ContentValues(this); } }
+        public KryptonWrapLabel() { Values = new ContentValues(this); }
+        public ContentValues Values { get; }
     }
 
     public class KryptonCheckBox : CheckBox
