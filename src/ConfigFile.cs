@@ -285,9 +285,9 @@ namespace J2534_1Tool_0500 {
                         cfgInfo += msgOut.txFlags + ",";
                         cfgInfo += msgOut.data + ",";
 
-                        // Only the comment field is quoted when it contains a comma. LoadBoxCfg
+                        // Only the comment field is quoted when it contains a comma or a quote. LoadBoxCfg
                         // splits the other three fields on commas.
-                        if (msgOut.comments.Contains(',')) {
+                        if (msgOut.comments.Contains(',') || msgOut.comments.Contains('"')) {
 
                             cfgInfo += '"' + msgOut.comments + '"' + Environment.NewLine;
 

@@ -826,7 +826,7 @@ namespace J2534_1Tool_0500
             this.conConTbLogAddrRem.Size = new System.Drawing.Size(186, 23);
             this.conConTbLogAddrRem.TabIndex = 22;
             this.conConTbLogAddrRem.WordWrap = false;
-            this.conConTbLogAddrRem.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.TextBox_Hex_Byte_KeyPress);
+            this.conConTbLogAddrRem.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.TextBox_Hex_Chars_KeyPress);
             // 
             // conConLblLogAddrRem
             // 
@@ -846,7 +846,7 @@ namespace J2534_1Tool_0500
             this.conConTbLogAddrLoc.Size = new System.Drawing.Size(186, 23);
             this.conConTbLogAddrLoc.TabIndex = 20;
             this.conConTbLogAddrLoc.WordWrap = false;
-            this.conConTbLogAddrLoc.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.TextBox_Hex_Byte_KeyPress);
+            this.conConTbLogAddrLoc.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.TextBox_Hex_Chars_KeyPress);
             // 
             // conConLblLogAddrLoc
             // 
@@ -1202,7 +1202,6 @@ namespace J2534_1Tool_0500
             this.msgsGVMsgOut.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.msgsGVMsgOutCNetworkID,
             this.msgsGVMsgOutCTXFlags,
-            this.dataGridViewTextBoxColumn1,
             this.msgsGVMsgOutCDataBytes,
             this.msgsGVMsgOutCComments});
             this.msgsGVMsgOut.ContextMenuStrip = this.moCMnu;

@@ -315,8 +315,8 @@ namespace J2534_1Tool_0500
 
         public void RemovePinVoltage(int pinNumber)
         {
-            // Only the device is told; the local pin state is not changed here.
             JapiMarshal.PassThruSetProgrammingVoltage(deviceId, (uint)pinNumber, uint.MaxValue);
+            SetPinToOff((uint)pinNumber);
         }
 
         /// <summary>

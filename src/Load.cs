@@ -247,6 +247,7 @@ namespace J2534_1Tool_0500 {
                         ML.ChangeProtocol(currUID);
 
                         ML.pMsgsTab.pMesgs[msgID].message.Text = pMessageKeysValues["Message"];
+                        ML.pMsgsTab.pMesgs[msgID].handle.Text = pMessageKeysValues["MsgHandle"];
                         ML.pMsgsTab.pMesgs[msgID].txFlags.Text = TextCleanup.StrDecToFlags(pMessageKeysValues["TxFlags"]);
                         ML.pMsgsTab.pMesgs[msgID].interval.Text = pMessageKeysValues["Interval"];
                         // Only "True" enables the message. Any other value disables it.
@@ -469,7 +470,8 @@ namespace J2534_1Tool_0500 {
 
                     int idx = ML.protBS.IndexOf(savedProtocol);
 
-                    if (idx >= 0) { ML.protBS.Position = idx; }
+                    // Position raises no change when it already stands there, while the tabs show the channel loaded last.
+                    if (idx == ML.protBS.Position) { ML.ChangeProtocol(savedProtocol); } else if (idx >= 0) { ML.protBS.Position = idx; }
                 }
 
                 ML.messagesTab.txFlags.Text = setKeysValues["txtOutFlags"];

@@ -3780,10 +3780,10 @@ namespace J2534_1Tool_0500
                 elt.name.Visible = false;
                 elt.val.Visible = false;
                 elt.mod.Visible = false;
+                elt.mod.Text = "";
                 if (!bEnabled)
                 {
                     elt.val.Text = "";
-                    elt.mod.Text = "";
                 }
             }
             configTab.name1.Enabled = bEnabled;
@@ -4505,8 +4505,8 @@ namespace J2534_1Tool_0500
 
         /// <summary>
         /// Writes uID, tx flags, data and comment separated by commas. A comment that contains a
-        /// comma is wrapped in double quotes so FMnuMsgOutLoad can read it whole. The other fields
-        /// are written unquoted.
+        /// comma or a double quote is wrapped in double quotes so FMnuMsgOutLoad can read it
+        /// whole. The other fields are written unquoted.
         /// </summary>
         internal void FMnuMsgOutSave()
         {
@@ -4541,7 +4541,7 @@ namespace J2534_1Tool_0500
                         String strLine = selMsg.uID + ",";
                         strLine += selMsg.txFlags + ",";
                         strLine += selMsg.data + ",";
-                        if (selMsg.comments.Contains(','))
+                        if (selMsg.comments.Contains(',') || selMsg.comments.Contains('"'))
                         {
                             strLine += "\"" + selMsg.comments + "\"";
                         }

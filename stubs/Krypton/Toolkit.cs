@@ -98,6 +98,8 @@ namespace ComponentFactory.Krypton.Toolkit
         {
             StateCommon = new PaletteState(c => BackColor = c);
             StateActive = new PaletteState(null);
+            // Mono gives each TextBox a menu of its own, shown instead of the program's ContextMenuStrip.
+            ContextMenu = null;
         }
         public PaletteState StateCommon { get; }
         public PaletteState StateActive { get; }
@@ -165,6 +167,8 @@ namespace ComponentFactory.Krypton.Toolkit
         public new KryptonSplitterPanel Panel2 { get; }
         public KryptonSplitContainer()
         {
+            // Not a container of its own, so the form's ActiveControl is the focused control inside.
+            SetStyle(ControlStyles.ContainerControl, false);
             Panel1 = new KryptonSplitterPanel { Dock = DockStyle.Fill };
             Panel2 = new KryptonSplitterPanel { Dock = DockStyle.Fill };
             base.Panel1.Controls.Add(Panel1);
