@@ -260,10 +260,8 @@ namespace J2534_1Tool_0500
         {
             if (jDevice.isConnected)
             {
-                // The defaults come from the selected uID's protocol, not from the channel's
-                // defaultFlags checked in SetFlagsMnu.
-                ProtocolId protocol_Default = J2534Protocols.GetProt((string)cboProt.SelectedItem);
-                uint flags_Default = MainLogic.SetDefaultFlags(protocol_Default);
+                // The defaults are the selected channel's defaultFlags, the ones SetFlagsMnu checks.
+                uint flags_Default = jDevice.GetChannel((string)cboProt.SelectedItem).defaultFlags;
                 tbTxFlags.Text = TextCleanup.FlagsToText(flags_Default);
             }
         }

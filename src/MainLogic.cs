@@ -4941,7 +4941,7 @@ namespace J2534_1Tool_0500
         {
             if (ctrl is KryptonTextBox && device.isConnected)
             {
-                ctrl.Text = TextCleanup.FlagsToText(SetDefaultFlags(J2534Protocols.GetProt(globCurrChannelUID)));
+                ctrl.Text = TextCleanup.FlagsToText(device.GetChannel(globCurrChannelUID).defaultFlags);
             }
         }
 

@@ -50,6 +50,44 @@ namespace J2534Tool.Tests
             Application.DoEvents();
         }
 
+        /// <summary>Gives the control focus on the shown window, as a click into it does.</summary>
+        public static void Focus(Control control)
+        {
+            Assert.True(control.Focus(), control.Name);
+            Pump();
+        }
+
+        /// <summary>
+        /// Right-clicks the control: its menu, which must be the program's and no other, opens
+        /// over it, then the item is clicked.
+        /// </summary>
+        public static void RightClick(Control control, ToolStripItem item)
+        {
+            // Mono keeps a text box's own menu where ContextMenu hides it, and a right-click would open that one.
+            Assert.Null(typeof(Control).GetField("context_menu", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(control));
+            System.Drawing.Point at = control.PointToScreen(new System.Drawing.Point(2, 2));
+            const int WM_CONTEXTMENU = 0x007B;
+            Message m = Message.Create(control.Handle, WM_CONTEXTMENU, control.Handle, (IntPtr)((at.Y << 16) | at.X));
+            typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { m });
+            Pump();
+            Click(item);
+        }
+
+        /// <summary>Opens the Edit menu over the focused control and clicks the item.</summary>
+        public void EditMenu(ToolStripItem item)
+        {
+            Form.eMnu.ShowDropDown();
+            Pump();
+            Click(item);
+        }
+
+        private static void Click(ToolStripItem item)
+        {
+            Assert.True(item.Available && item.Enabled, item.Text + " is not offered");
+            item.PerformClick();
+            Pump();
+        }
+
         /// <summary>Runs the window's own handler, as a click on its control does.</summary>
         public void Raise(string handler, object sender = null, EventArgs args = null)
         {

@@ -1,5 +1,6 @@
 using System.Linq;
 using System.Windows.Forms;
+using ComponentFactory.Krypton.Toolkit;
 using J2534_1Tool_0500;
 using Xunit;
 
@@ -7,42 +8,54 @@ namespace J2534Tool.Tests
 {
     public class MenuTests
     {
+        /// <summary>A CAN channel connected with 29-bit ids, so its default tx flags are 0x00000100.</summary>
         private static Window WithCan()
         {
             return Window.With(w =>
             {
-                w.Open().Connect(ProtocolId.CAN);
+                w.Open();
+                w.Form.conConCBoProtocolPhys.SelectedItem = "CAN";
+                w.Form.conConTbConFlagsPhys.Text = "0x00000100";
+                w.Raise("conConBtnConnectPhys_Click");
                 w.Show(w.Form.navMessages);
                 LogMessagesOut.Clear();
             });
         }
 
+        /// <summary>Clicks the row of the outgoing grid, as its user does.</summary>
         private static void SelectOutRow(Window w, int row)
         {
-            Window.Pump();
+            Window.Focus(w.Form.msgsGVMsgOut);
             w.Form.msgsGVMsgOut.ClearSelection();
             w.Form.msgsGVMsgOut.Rows[row].Selected = true;
         }
 
         [Fact]
-        public void OutgoingMessagesAreAddedWithTheirProtocolsFlagsEditedAndUsed()
+        public void TheOutgoingMenuAddsEditsAndUsesMessagesEachUnderItsHeader()
         {
             using (Window w = WithCan())
             {
-                Window.Modal<FormEditMsg>(() => w.ML.EMenuMsgOutAdd(w.Form.msgsGVMsgOut), edit =>
+                KryptonDataGridView grid = w.Form.msgsGVMsgOut;
+                Window.Modal<FormEditMsg>(() => Window.RightClick(grid, w.Form.moCMnuIns), edit =>
                 {
+                    TextBox flags = Window.Field<TextBox>(edit, "tbTxFlags");
                     Window.Field<TextBox>(edit, "tbData").Text = "0 0 7e0 3e";
-                    Window.Field<TextBox>(edit, "tbTxFlags").Text = "0x00000100";
-                    Window.Modal<FormMsgFlags>(() => Window.RaiseOn(edit, "flagsMnuEdit_Click"), flags => Window.RaiseOn(flags, "btnSet_Click"));
+                    Window.RightClick(flags, Window.Field<ToolStripItem>(edit, "flagsMnuDefault"));
+                    Window.Modal<FormMsgFlags>(() => Window.RightClick(flags, Window.Field<ToolStripItem>(edit, "flagsMnuEdit")),
+                        d => Window.RaiseOn(d, "btnSet_Click"));
                     Window.RaiseOn(edit, "btnOk_Click");
                 });
                 MessageOutElement added = LogMessagesOut.MessagesOut.Single();
                 Assert.Equal("00 00 07 E0 3E", added.data);
                 Assert.Equal("0x00000100", added.txFlags);
                 Assert.Equal("CAN - 0x060E - 0", added.uID);
+                Window.Pump();
+                DataGridViewCellCollection cells = grid.Rows[0].Cells;
+                Assert.Equal("00 00 07 E0 3E", cells[w.Form.msgsGVMsgOutCDataBytes.Index].Value);
+                Assert.Equal(added.comments, cells[w.Form.msgsGVMsgOutCComments.Index].Value);
 
                 SelectOutRow(w, 0);
-                Window.Modal<FormEditMsg>(() => w.ML.EMenuMsgOutEdit(w.Form.msgsGVMsgOut), edit =>
+                Window.Modal<FormEditMsg>(() => Window.RightClick(grid, w.Form.moCMnuMod), edit =>
                 {
                     Window.Field<TextBox>(edit, "tbData").Text = "00 00 07 E0 3F";
                     Window.RaiseOn(edit, "btnOk_Click");
@@ -50,21 +63,21 @@ namespace J2534Tool.Tests
                 Assert.Equal("00 00 07 E0 3F", LogMessagesOut.MessagesOut.Single().data);
 
                 SelectOutRow(w, 0);
-                w.ML.EMenuMsgOutSendToScratchpad(w.Form.msgsGVMsgOut);
+                Window.RightClick(grid, w.Form.moCMnuScratch);
                 Assert.Equal("00 00 07 E0 3F", w.Form.msgsTbMsg.Text);
                 Assert.Equal("0x00000100", w.Form.msgsTbTXOutFlags.Text);
 
-                w.ML.EMenuMsgOutMakePM(w.Form.msgsGVMsgOut);
+                Window.RightClick(grid, w.Form.moCMnuMakePM);
                 J2534PeriodicMsg periodic = w.ML.device.channels[0].periodicMsgs[0];
                 Assert.Equal("00 00 07 E0 3F", periodic.msg);
                 Assert.False(periodic.enabled);
 
-                w.ML.EMenuDelete(w.Form.msgsGVMsgOut);
+                Window.RightClick(grid, w.Form.moCMnuDelete);
                 Assert.Empty(LogMessagesOut.MessagesOut);
                 LogMessagesOut.AddMessage(new MessageOutElement("CAN - 0x060E - 0", "0x00000000", "00", ""));
-                w.ML.EMenuClear(w.Form.msgsGVMsgOut);
                 Window.Pump();
-                Assert.Empty(w.Form.msgsGVMsgOut.Rows.Cast<DataGridViewRow>());
+                Window.RightClick(grid, w.Form.moCMnuClear);
+                Assert.Empty(grid.Rows.Cast<DataGridViewRow>());
             }
         }
 
@@ -73,48 +86,63 @@ namespace J2534Tool.Tests
         {
             using (Window w = WithCan())
             {
-                LogMessagesOut.AddMessage(new MessageOutElement("CAN - 0x060E - 0", "0x00000000", "00 00 07 E0 01", "first, with a comma"));
-                LogMessagesOut.AddMessage(new MessageOutElement("CAN - 0x060E - 0", "0x00000100", "00 00 07 E0 02", "second"));
+                string[] comments = { "first, with a comma", "say \"hi\" now", "plain" };
+                foreach (string comment in comments)
+                {
+                    LogMessagesOut.AddMessage(new MessageOutElement("CAN - 0x060E - 0", "0x00000100", "00 00 07 E0 01", comment));
+                }
                 Window.Pump();
                 string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "j2534tool-test.msg");
                 System.IO.File.Delete(path);
-                Window.ChooseFile(() => w.ML.FMnuMsgOutSave(), path);
-                w.ML.EMenuClear(w.Form.msgsGVMsgOut);
-                Window.ChooseFile(() => w.ML.FMnuMsgOutLoad(), path);
-                Assert.Equal(new[] { "first, with a comma", "second" }, LogMessagesOut.MessagesOut.Select(m => m.comments));
+                Window.ChooseFile(() => Window.RightClick(w.Form.msgsGVMsgOut, w.Form.moCMnuSave), path);
+                LogMessagesOut.Clear();
+                Window.Pump();
+                Window.ChooseFile(() => Window.RightClick(w.Form.msgsGVMsgOut, w.Form.moCMnuLoad), path);
+                Assert.Equal(comments, LogMessagesOut.MessagesOut.Select(m => m.comments));
                 Assert.Equal("0x00000100", LogMessagesOut.MessagesOut[1].txFlags);
             }
         }
 
         [Fact]
-        public void FlagDialogsEditTheirBoxes()
+        public void FlagBoxesOpenTheirDialogsClearAndTakeTheChannelsDefaultFromTheirMenu()
         {
             using (Window w = WithCan())
             {
+                w.Show(w.Form.navConnect);
                 w.Form.conConCBoProtocolPhys.SelectedItem = "ISO9141";
-                w.Form.conConTbConFlagsPhys.Text = "0x00000000";
-                Window.Modal<FormConFlags>(() => w.ML.EMenuFlagsConnect(), d =>
+                Window.Modal<FormConFlags>(() => Window.RightClick(w.Form.conConTbConFlagsPhys, w.Form.fCMnuEdit), d =>
                 {
                     Window.Field<TextBox>(d, "tbFlags").Text = "0x00001000";
                     Window.RaiseOn(d, "btnSet_Click");
                 });
                 Assert.Equal("0x00001000", w.Form.conConTbConFlagsPhys.Text);
+                Assert.False(w.Form.fCMnuDefault.Available);
 
                 w.Form.conConCBoProtocolPhys.SelectedItem = "CAN - 0x060E - 0";
                 w.Form.conConCBoProtocolLog.SelectedItem = "ISO15765_LOGICAL";
-                w.Form.conConTbConnFlagsLog.Text = "0x00000000";
-                Window.Modal<FormLogConFlags>(() => w.ML.EMenuLogFlagsConnect(), d =>
+                Window.Modal<FormLogConFlags>(() => Window.RightClick(w.Form.conConTbConnFlagsLog, w.Form.fCMnuEdit), d =>
                 {
                     Window.Field<TextBox>(d, "tbFlags").Text = "0x00000001";
                     Window.RaiseOn(d, "btnSet_Click");
                 });
                 Assert.Equal("0x00000001", w.Form.conConTbConnFlagsLog.Text);
 
-                w.Form.msgsTbTXOutFlags.Text = "0x00000100";
-                Window.Modal<FormMsgFlags>(() => w.ML.EMenuFlagsMsg(w.Form.msgsTbTXOutFlags), d => Window.RaiseOn(d, "btnSet_Click"));
-                Assert.Equal("0x00000100", w.Form.msgsTbTXOutFlags.Text);
-                w.ML.EMenuFlagsClear(w.Form.msgsTbTXOutFlags);
-                Assert.Equal("0x00000000", w.Form.msgsTbTXOutFlags.Text);
+                var boxes = new[] { (w.Form.navMessages, w.Form.msgsTbTXOutFlags), (w.Form.navPeriodicMessages, w.ML.pMsgsTab.pMesgs[0].txFlags),
+                                    (w.Form.navFilters, w.ML.filterTab.filters[0].txFlags) };
+                foreach (var (page, box) in boxes)
+                {
+                    w.Show(page);
+                    Window.Modal<FormMsgFlags>(() => Window.RightClick(box, w.Form.fCMnuEdit), d =>
+                    {
+                        Window.Field<TextBox>(d, "tbFlags").Text = "0x00000100";
+                        Window.RaiseOn(d, "btnSet_Click");
+                    });
+                    Assert.Equal("0x00000100", box.Text);
+                    Window.RightClick(box, w.Form.fCMnuClear);
+                    Assert.Equal("0x00000000", box.Text);
+                    Window.RightClick(box, w.Form.fCMnuDefault);
+                    Assert.Equal("0x00000100", box.Text);
+                }
             }
         }
 
@@ -123,38 +151,49 @@ namespace J2534Tool.Tests
         {
             using (Window w = new Window().Open())
             {
-                w.Show(w.Form.navConnect);
-                w.Form.conConTbConFlagsPhys.Text = "0x00000000";
-                w.Form.conConTbConFlagsPhys.SelectAll();
-                w.ML.flagsMenu.copy.Enabled = false;
-                w.ML.FCMenuOpening(w.Form.conConTbConFlagsPhys);
-                Assert.True(w.ML.flagsMenu.copy.Enabled);
-                Assert.False(w.ML.flagsMenu.setDefault.Visible);
+                TextBox box = w.Form.conConTbConFlagsPhys;
+                box.Text = "0x00000400";
+                Window.Focus(box);
+                box.Select(0, 0);
+                Window.RightClick(box, w.Form.fCMnuSelectAll);
+                Window.RightClick(box, w.Form.fCMnuCopy);
+                Assert.False(w.Form.fCMnuSelectAll.Enabled);
+                Assert.Equal("0x00000400", Clipboard.GetText());
             }
         }
 
         [Fact]
-        public void TheEditMenuWorksOnTheActiveTextBox()
+        public void TheEditMenuWorksOnTheFocusedTextBoxAndTheOutgoingGrid()
         {
             using (Window w = WithCan())
             {
                 TextBox box = w.Form.msgsTbMsg;
                 box.Text = "01 02";
-                w.Form.ActiveControl = box;
+                Window.Focus(box);
                 box.SelectAll();
-                w.Raise("eMnuCopy_Click");
+                w.EditMenu(w.Form.eMnuCopy);
                 Assert.Equal("01 02", Clipboard.GetText());
-                w.Raise("eMnuCut_Click");
+                w.EditMenu(w.Form.eMnuCut);
                 Assert.Equal("", box.Text);
-                w.Raise("eMnuPaste_Click");
+                w.EditMenu(w.Form.eMnuUndo);
                 Assert.Equal("01 02", box.Text);
                 box.Select(0, 3);
-                w.Raise("eMnuDelete_Click");
+                w.EditMenu(w.Form.eMnuDelete);
                 Assert.Equal("02", box.Text);
-                w.Raise("eMnuSelectAll_Click");
-                Assert.Equal(2, box.SelectionLength);
-                w.Raise("eMnuClear_Click");
+                w.EditMenu(w.Form.eMnuPaste);
+                Assert.Equal("01 0202", box.Text);
+                w.EditMenu(w.Form.eMnuSelectAll);
+                Assert.Equal(7, box.SelectionLength);
+                w.EditMenu(w.Form.eMnuClear);
                 Assert.Equal("", box.Text);
+
+                LogMessagesOut.AddMessage(new MessageOutElement("CAN - 0x060E - 0", "0x00000000", "01", ""));
+                LogMessagesOut.AddMessage(new MessageOutElement("CAN - 0x060E - 0", "0x00000000", "02", ""));
+                SelectOutRow(w, 0);
+                w.EditMenu(w.Form.eMnuDelete);
+                Assert.Equal("02", LogMessagesOut.MessagesOut.Single().data);
+                w.EditMenu(w.Form.eMnuClear);
+                Assert.Empty(LogMessagesOut.MessagesOut);
             }
         }
 

@@ -149,25 +149,35 @@ namespace J2534Tool.Tests
         }
 
         [Fact]
-        public void TheReceivedMessageMenuTakesTheRowsColumns()
+        public void TheReceivedMessageMenuAndTheEditMenuTakeTheRowsColumns()
         {
             using (Window w = Echoing())
             {
                 w.Send("00 00 07 E0 01 02");
+                w.Send("00 00 07 E0 03");
                 w.ReadOnce();
-                w.Form.msgsGVMsgIn.Rows[0].Selected = true;
-                w.ML.EMenuMsgInFilt(w.Form.msgsGVMsgIn);
+                DataGridView grid = w.Form.msgsGVMsgIn;
+                Window.Focus(grid);
+                grid.ClearSelection();
+                grid.Rows[0].Selected = true;
+                Window.RightClick(grid, w.Form.miCMnuMakeFilter);
                 J2534Filter filter = w.ML.device.channels[0].filters[1];
                 Assert.Equal("00 00 07 E0 01 02", filter.pattern);
                 Assert.Equal(FilterDef.NONE, filter.filterType);
                 bool txMsgType = false;
-                Window.Modal<FormRxStatus>(() => w.ML.EMenuMsgOutRxStatus(w.Form.msgsGVMsgIn),
+                Window.Modal<FormRxStatus>(() => Window.RightClick(grid, w.Form.miCMnuRxStatus),
                     d => txMsgType = Window.Field<CheckBox>(d, "chkBx00").Checked);
                 Assert.True(txMsgType);
-                w.ML.EMenuMsgInCopyData(w.Form.msgsGVMsgIn);
+                Window.RightClick(grid, w.Form.miCMnuCopyData);
                 Assert.Equal("00 00 07 E0 01 02", Clipboard.GetText());
-                w.ML.EMenuMsgInCopyLine(w.Form.msgsGVMsgIn);
+                Window.RightClick(grid, w.Form.miCMnuCopyLine);
                 Assert.EndsWith(",CAN - 0x060E - 0,0x00000001,0,00 00 07 E0 01 02" + Environment.NewLine, Clipboard.GetText());
+
+                w.EditMenu(w.Form.eMnuSelectAll);
+                w.EditMenu(w.Form.eMnuMsgInCopyLine);
+                Assert.EndsWith(",00 00 07 E0 03" + Environment.NewLine, Clipboard.GetText());
+                w.EditMenu(w.Form.eMnuClear);
+                Assert.Empty(LogMessagesIn.GetAllEntries());
             }
         }
     }
