@@ -34,9 +34,15 @@ namespace J2534Tool.Tests
         public void ASavedSetupLoadsBackIntoTheSameSetup()
         {
             string path;
+            const string iso15765 = "ISO15765_LOGICAL - 1 - 0";
             using (Window w = new Window().Open())
             {
-                w.Connect(ProtocolId.CAN);
+                w.Connect(ProtocolId.J1850PWM);
+                w.Show(w.Form.navFunctMsg);
+                w.ML.functMsgTab.functMsgs[0].mod.Text = "6A";
+                w.Raise("fctMsgBtnApply_Click");
+
+                string can = w.Connect(ProtocolId.CAN);
                 w.EchoAndPassAll();
                 w.Form.conConCBoProtocolLog.SelectedItem = "ISO15765_LOGICAL";
                 w.Form.conConTbConnFlagsLog.Text = "0x00000001";
@@ -45,26 +51,26 @@ namespace J2534Tool.Tests
                 w.Form.conConTbLogAddrRem.Text = "00 00 07 E8 00";
                 w.Raise("conConBtnConnectLog_Click");
 
-                w.ML.ChangeProtocol("CAN - 0x060E - 0");
                 w.Show(w.Form.navPeriodicMessages);
+                w.Form.pMsgsCBoProtocol.SelectedItem = can;
                 PeriodicMessageElt row = w.ML.pMsgsTab.pMesgs[2];
                 row.message.Text = "00 00 07 DF 01";
+                row.handle.Text = "7";
                 row.interval.Text = "1000";
                 row.enabled.Checked = true;
                 w.Raise("pMsgsBtnApply_Click");
 
-                w.Connect(ProtocolId.J1850PWM);
-                w.Show(w.Form.navFunctMsg);
-                w.ML.functMsgTab.functMsgs[0].mod.Text = "6A";
-                w.Raise("fctMsgBtnApply_Click");
-
                 w.Show(w.Form.navVolt);
-                w.ML.voltTab.pVoltPins.Single(p => p.assignedPinNum == 12).rb.Checked = true;
-                w.ML.voltTab.pVoltsSet.Checked = true;
-                w.ML.voltTab.pVoltSetVoltage.Text = "12000";
-                w.Raise("voltPrgVBtnSet_Click");
+                foreach (var (pin, millivolts) in new[] { (13u, "8500"), (12u, "12000") })
+                {
+                    w.ML.voltTab.pVoltPins.Single(p => p.assignedPinNum == pin).rb.Checked = true;
+                    w.ML.voltTab.pVoltsSet.Checked = true;
+                    w.ML.voltTab.pVoltSetVoltage.Text = millivolts;
+                    w.Raise("voltPrgVBtnSet_Click");
+                }
 
-                LogMessagesOut.AddMessage(new MessageOutElement("CAN - 0x060E - 0", "0x00000000", "00 00 07 E0 01", "a, b"));
+                LogMessagesOut.AddMessage(new MessageOutElement(can, "0x00000000", "00 00 07 E0 01", "a, b"));
+                w.Form.pMsgsCBoProtocol.SelectedItem = iso15765;
                 path = SaveFrom(w);
             }
 
@@ -72,22 +78,25 @@ namespace J2534Tool.Tests
             {
                 J2534Device device = w.ML.device;
                 Assert.True(device.isOpen);
-                Assert.Equal("CAN - 0x060E - 0", device.channels[0].uID);
-                Assert.Equal("J1850PWM - 0x020A - 1", device.channels[1].uID);
+                Assert.Equal("J1850PWM - 0x020A - 0", device.channels[0].uID);
+                Assert.Equal("CAN - 0x060E - 1", device.channels[1].uID);
 
-                J2534ChannelLogical iso = device.channels[0].logicalChannels[0];
+                J2534ChannelLogical iso = device.channels[1].logicalChannels[0];
                 Assert.Equal(ProtocolId.ISO15765_LOGICAL, iso.protocol);
                 Assert.Equal(0x1u, iso.flags);
                 Assert.Equal(0x40u, iso.localFlags);
                 Assert.Equal(new byte[] { 0, 0, 7, 0xE8, 0 }, iso.remoteAddr);
 
-                Assert.Equal(FilterDef.PASS_FILTER, device.channels[0].filters[0].filterType);
-                Assert.True(device.channels[0].periodicMsgs[2].enabled);
-                Assert.Equal(0x6A, device.channels[1].functMsgs.data[0]);
-                Assert.Equal(1u, device.channels[0].GetConfig(ConfigParamId.ECHO_PHYSICAL_CHANNEL_TX));
+                Assert.Equal(FilterDef.PASS_FILTER, device.channels[1].filters[0].filterType);
+                Assert.True(device.channels[1].periodicMsgs[2].enabled);
+                Assert.Equal(7u, device.channels[1].periodicMsgs[2].msgHandle);
+                Assert.Equal(0x6A, device.channels[0].functMsgs.data[0]);
+                Assert.Equal(1u, device.channels[1].GetConfig(ConfigParamId.ECHO_PHYSICAL_CHANNEL_TX));
                 Assert.Equal(12000u, device.pins[12].pinVoltage);
-                MessageOutElement msgOut = LogMessagesOut.MessagesOut.Single();
-                Assert.Equal("a, b", msgOut.comments);
+                Assert.False(device.pins[13].isSetVoltage);
+                Assert.Equal("a, b", LogMessagesOut.MessagesOut.Single().comments);
+                Assert.Equal(iso15765, w.Form.pMsgsCBoProtocol.SelectedItem);
+                Assert.Equal(iso15765, w.ML.globCurrChannelUID);
             }
         }
 

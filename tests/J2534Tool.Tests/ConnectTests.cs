@@ -127,7 +127,9 @@ namespace J2534Tool.Tests
 
                 w.Form.conConCBoProtocolLog.SelectedItem = "ISO15765_LOGICAL";
                 w.Form.conConTbLogAddrLoc.Text = "";
-                w.Form.conConTbLogAddrRem.Text = "0 0 7e0 0";
+                w.Form.conConTbLogAddrRem.Text = "";
+                Window.Type(w.Form.conConTbLogAddrRem, "0 0 7e0 0");
+                Assert.Equal("0 0 7E0 0", w.Form.conConTbLogAddrRem.Text);
                 w.Raise("conConBtnConnectLog_Click");
                 Assert.True(w.Logged("PassThruConnect(ISO15765_LOGICAL - 0 - 0) - Logical - OK"), Window.LastLog);
                 J2534ChannelLogical iso = w.ML.device.channels[0].logicalChannels[0];

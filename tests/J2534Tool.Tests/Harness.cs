@@ -67,10 +67,27 @@ namespace J2534Tool.Tests
             Assert.Null(typeof(Control).GetField("context_menu", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(control));
             System.Drawing.Point at = control.PointToScreen(new System.Drawing.Point(2, 2));
             const int WM_CONTEXTMENU = 0x007B;
-            Message m = Message.Create(control.Handle, WM_CONTEXTMENU, control.Handle, (IntPtr)((at.Y << 16) | at.X));
+            Send(control, WM_CONTEXTMENU, control.Handle, (IntPtr)((at.Y << 16) | at.X));
+            Click(item);
+        }
+
+        /// <summary>Types the text into the box key by key, each key through the box's own handling.</summary>
+        public static void Type(Control box, string text)
+        {
+            Focus(box);
+            const int WM_CHAR = 0x0102;
+            foreach (char c in text)
+            {
+                Send(box, WM_CHAR, (IntPtr)c, IntPtr.Zero);
+            }
+        }
+
+        /// <summary>Hands the control a window message, as the windowing system does.</summary>
+        private static void Send(Control control, int msg, IntPtr wParam, IntPtr lParam)
+        {
+            Message m = Message.Create(control.Handle, msg, wParam, lParam);
             typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { m });
             Pump();
-            Click(item);
         }
 
         /// <summary>Opens the Edit menu over the focused control and clicks the item.</summary>

@@ -126,6 +126,16 @@ namespace J2534Tool.Tests
                 rows[0].mod.Text = "9600";
                 w.Raise("confBtnClear_Click");
                 Assert.Equal("", rows[0].mod.Text);
+
+                string iso = w.ML.globCurrChannelUID;
+                w.Connect(ProtocolId.J1850PWM);
+                w.Show(w.Form.navConfig);
+                w.Form.confCBoProtocol.SelectedItem = iso;
+                rows[1].mod.Text = "20";
+                w.Form.confCBoProtocol.SelectedItem = "J1850PWM - 0x020A - 1";
+                w.SetConfig("NETWORK_LINE", "1");
+                Assert.Equal(1u, w.ML.device.channels[1].GetConfig(ConfigParamId.NETWORK_LINE));
+                Assert.Equal(0xF1u, w.ML.device.channels[1].GetConfig(ConfigParamId.NODE_ADDRESS));
             }
         }
 

@@ -65,10 +65,19 @@ namespace J2534Tool.Tests
                 Assert.Equal("Gnd", Pin(w, 15).label.Text);
                 Assert.Equal("Volt", Pin(w, 12).label.Text);
 
+                Pin(w, 13).rb.Checked = true;
+                tab.pVoltsSet.Checked = true;
+                tab.pVoltSetVoltage.Text = "8000";
+                w.Raise("voltPrgVBtnSet_Click");
+                Assert.Equal("Volt", Pin(w, 13).label.Text);
+                Assert.Equal("", Pin(w, 12).label.Text);
                 Pin(w, 12).rb.Checked = true;
+                Assert.True(tab.pVoltsOff.Checked);
+
+                Pin(w, 13).rb.Checked = true;
                 tab.pVoltsOff.Checked = true;
                 w.Raise("voltPrgVBtnSet_Click");
-                Assert.Equal("", Pin(w, 12).label.Text);
+                Assert.Equal("", Pin(w, 13).label.Text);
                 w.Raise("voltPrgVVoltBtnRead_Click");
                 Assert.Equal("0 mVDC", tab.pVoltReadValue.Text);
             }
