@@ -140,14 +140,17 @@ namespace J2534_1Tool_0500
             // may become.
             string inTxt = ((KryptonTextBox)sender).Text.Substring(0, ((KryptonTextBox)sender).SelectionStart);
             e.KeyChar = TextCleanup.AddToHexField(inTxt, e.KeyChar);
-            // KeyPress fires before the key reaches Text, so this compares the text as it was
-            // before this keystroke.
             UpdateButtons();
         }
 
         private void tb_hexOnly_KeyPress(object sender, KeyPressEventArgs e)
         {
             e.KeyChar = TextCleanup.HexOnly(e.KeyChar, true);
+            UpdateButtons();
+        }
+
+        private void tb_TextChanged(object sender, EventArgs e)
+        {
             UpdateButtons();
         }
         
@@ -424,6 +427,7 @@ namespace J2534_1Tool_0500
             this.tbData.TabIndex = 3;
             this.tbData.Text = "txtData";
             this.tbData.KeyPress += new KeyPressEventHandler(this.tb_hexOnly_KeyPress);
+            this.tbData.TextChanged += new EventHandler(this.tb_TextChanged);
             // 
             // btnPopMenu
             // 
@@ -460,6 +464,7 @@ namespace J2534_1Tool_0500
             this.tbComment.Size = new Size(455, 20);
             this.tbComment.TabIndex = 4;
             this.tbComment.Text = "txtComment";
+            this.tbComment.TextChanged += new EventHandler(this.tb_TextChanged);
             // 
             // lblComment
             // 

@@ -136,7 +136,8 @@ namespace J2534_1Tool_0500
 
         /// <summary>
         /// The pins go to the device in the RESOURCE_STRUCT with the connector. A data phase rate
-        /// in addResources (FD CAN) is set on the new channel as FD_CAN_DATA_PHASE_RATE.
+        /// in addResources (FD CAN) is set on the new channel as FD_CAN_DATA_PHASE_RATE; a refused
+        /// rate disconnects the new channel again.
         /// </summary>
         public void PassThruConnect(uint deviceId, ProtocolId protocol, Connector conn, uint flags, uint baud, out uint channelId, uint[] pins, uint[] addResources)
         {
@@ -150,7 +151,8 @@ namespace J2534_1Tool_0500
             {
                 SConfigList rate = new SConfigList { numOfParams = 1 };
                 rate.configList.Add(new SConfig(ConfigParamId.FD_CAN_DATA_PHASE_RATE) { value = addResources[0] });
-                PassThruIoctl(channelId, IoctlId.SET_CONFIG, ref rate);
+                try { PassThruIoctl(channelId, IoctlId.SET_CONFIG, ref rate); }
+                catch { PassThruDisconnect(channelId); throw; }
             }
         }
 

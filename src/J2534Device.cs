@@ -113,6 +113,7 @@ namespace J2534_1Tool_0500
                 channels[i] = null;
             }
 
+            pins = null;
             isOpen = false;
             isConnected = false;
 

@@ -5212,7 +5212,7 @@ namespace J2534_1Tool_0500
 
         /// <summary>
         /// With protocol id 0 the method returns before touching the menu. Set Default is shown
-        /// only for boxes other than the physical connect flags, and only when the current channel
+        /// only for boxes other than the two connect flags boxes, and only when the current channel
         /// has non-zero default flags.
         /// </summary>
         internal void FCMenuOpening(Control ctrl)
@@ -5255,7 +5255,7 @@ namespace J2534_1Tool_0500
                 J2534Channel selChannel = device.GetChannel(globCurrChannelUID);
                 if (selChannel != null)
                 {
-                    flagsMenu.setDefault.Visible = (ctrl.Name != "conConTbConFlagsPhys") && (selChannel.defaultFlags != 0);
+                    flagsMenu.setDefault.Visible = (ctrl.Name != "conConTbConFlagsPhys") && (ctrl.Name != "conConTbConnFlagsLog") && (selChannel.defaultFlags != 0);
                 }
             }
         }
@@ -5308,7 +5308,7 @@ namespace J2534_1Tool_0500
         {
             devList.Remove(deviceName);
             devBS.ResetBindings(false);
-            globCurrDevice = null;
+            ChangeDevice(null);
         }
 
         /// <summary>
@@ -5396,6 +5396,7 @@ namespace J2534_1Tool_0500
             if (!device.isConnected)
             {
                 protChannelControls.enable(false);
+                ChangeProtocol(null);
             }
         }
 
@@ -5407,6 +5408,7 @@ namespace J2534_1Tool_0500
             if (!device.isConnected)
             {
                 protChannelControls.enable(false);
+                ChangeProtocol(null);
             }
         }
 

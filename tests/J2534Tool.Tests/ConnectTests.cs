@@ -48,9 +48,13 @@ namespace J2534Tool.Tests
                 List<string> protocols = (List<string>)w.Form.conConCBoProtocolPhys.DataSource;
                 Assert.Contains("FD_CAN", protocols);
                 Assert.Contains("J1850PWM", protocols);
+                w.Connect(ProtocolId.CAN);
                 w.Raise("conDevBtnClose_Click");
                 Assert.False(w.ML.device.isOpen);
                 Assert.True(w.Form.conDevBtnOpen.Enabled);
+                // The channel pages and the voltage page are greyed with the device.
+                Assert.False(w.Form.msgsBtnSend.Enabled);
+                Assert.False(w.ML.voltTab.pVoltGB.Enabled);
             }
         }
 
@@ -97,6 +101,7 @@ namespace J2534Tool.Tests
                 w.Raise("conConBtnDisconnectPhys_Click");
                 Assert.Null(w.ML.device.channels[0]);
                 Assert.DoesNotContain(uid, (List<string>)w.Form.conConCBoProtocolPhys.DataSource);
+                Assert.False(w.Form.msgsBtnSend.Enabled);
             }
         }
 
@@ -106,6 +111,10 @@ namespace J2534Tool.Tests
             using (Window w = new Window().Open())
             {
                 w.Form.conConCBoProtocolPhys.SelectedItem = "FD_CAN";
+                // A refused rate leaves no channel on the device to hold the pins.
+                w.Form.conConTbDataPhase.Text = "9000000";
+                w.Raise("conConBtnConnectPhys_Click");
+                Assert.Null(w.ML.device.channels[0]);
                 w.Form.conConTbDataPhase.Text = "2000000";
                 w.Raise("conConBtnConnectPhys_Click");
                 Assert.True(w.Logged("PassThruConnect(FD_CAN - 0x060E - 0) - Physical - OK"), Window.LastLog);

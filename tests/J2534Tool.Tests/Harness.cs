@@ -82,6 +82,19 @@ namespace J2534Tool.Tests
             }
         }
 
+        /// <summary>Presses the keys in the box, each down and up as a keyboard sends them.</summary>
+        public static void Press(Control box, params Keys[] keys)
+        {
+            Focus(box);
+            const int WM_KEYDOWN = 0x0100, WM_CHAR = 0x0102, WM_KEYUP = 0x0101;
+            foreach (Keys key in keys)
+            {
+                Send(box, WM_KEYDOWN, (IntPtr)key, IntPtr.Zero);
+                if (key == Keys.Back) { Send(box, WM_CHAR, (IntPtr)'\b', IntPtr.Zero); }
+                Send(box, WM_KEYUP, (IntPtr)key, IntPtr.Zero);
+            }
+        }
+
         /// <summary>Hands the control a window message, as the windowing system does.</summary>
         private static void Send(Control control, int msg, IntPtr wParam, IntPtr lParam)
         {

@@ -54,22 +54,36 @@ namespace J2534Tool.Tests
                 Assert.Equal("00 00 07 E0 3E", cells[w.Form.msgsGVMsgOutCDataBytes.Index].Value);
                 Assert.Equal(added.comments, cells[w.Form.msgsGVMsgOutCComments.Index].Value);
 
+                // OK stays grey until the comment or the data differ; a comment-only edit, then one
+                // Backspace in the data, are each saved with it.
+                bool okUnchanged = true;
                 SelectOutRow(w, 0);
                 Window.Modal<FormEditMsg>(() => Window.RightClick(grid, w.Form.moCMnuMod), edit =>
                 {
-                    Window.Field<TextBox>(edit, "tbData").Text = "00 00 07 E0 3F";
-                    Window.RaiseOn(edit, "btnOk_Click");
+                    okUnchanged = Window.Field<Button>(edit, "btnOk").Enabled;
+                    Window.Type(Window.Field<TextBox>(edit, "tbComment"), "x");
+                    Window.Field<Button>(edit, "btnOk").PerformClick();
                 });
-                Assert.Equal("00 00 07 E0 3F", LogMessagesOut.MessagesOut.Single().data);
+                Window.Pump();
+                Assert.False(okUnchanged);
+                Assert.Equal("x", grid.Rows[0].Cells[w.Form.msgsGVMsgOutCComments.Index].Value);
+                SelectOutRow(w, 0);
+                Window.Modal<FormEditMsg>(() => Window.RightClick(grid, w.Form.moCMnuMod), edit =>
+                {
+                    Window.Press(Window.Field<TextBox>(edit, "tbData"), Keys.End, Keys.Back);
+                    Window.Field<Button>(edit, "btnOk").PerformClick();
+                });
+                Window.Pump();
+                Assert.Equal("00 00 07 E0 03", grid.Rows[0].Cells[w.Form.msgsGVMsgOutCDataBytes.Index].Value);
 
                 SelectOutRow(w, 0);
                 Window.RightClick(grid, w.Form.moCMnuScratch);
-                Assert.Equal("00 00 07 E0 3F", w.Form.msgsTbMsg.Text);
+                Assert.Equal("00 00 07 E0 03", w.Form.msgsTbMsg.Text);
                 Assert.Equal("0x00000100", w.Form.msgsTbTXOutFlags.Text);
 
                 Window.RightClick(grid, w.Form.moCMnuMakePM);
                 J2534PeriodicMsg periodic = w.ML.device.channels[0].periodicMsgs[0];
-                Assert.Equal("00 00 07 E0 3F", periodic.msg);
+                Assert.Equal("00 00 07 E0 03", periodic.msg);
                 Assert.False(periodic.enabled);
 
                 Window.RightClick(grid, w.Form.moCMnuDelete);
@@ -126,6 +140,7 @@ namespace J2534Tool.Tests
                     Window.RaiseOn(d, "btnSet_Click");
                 });
                 Assert.Equal("0x00000001", w.Form.conConTbConnFlagsLog.Text);
+                Assert.False(w.Form.fCMnuDefault.Available);
 
                 var boxes = new[] { (w.Form.navMessages, w.Form.msgsTbTXOutFlags), (w.Form.navPeriodicMessages, w.ML.pMsgsTab.pMesgs[0].txFlags),
                                     (w.Form.navFilters, w.ML.filterTab.filters[0].txFlags) };

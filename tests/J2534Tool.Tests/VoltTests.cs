@@ -80,6 +80,11 @@ namespace J2534Tool.Tests
                 Assert.Equal("", Pin(w, 13).label.Text);
                 w.Raise("voltPrgVVoltBtnRead_Click");
                 Assert.Equal("0 mVDC", tab.pVoltReadValue.Text);
+
+                // A closed device leaves no pin marked when it is opened again.
+                w.Raise("conDevBtnClose_Click");
+                w.Raise("conDevBtnOpen_Click");
+                Assert.Equal("", Pin(w, 15).label.Text);
             }
         }
 
