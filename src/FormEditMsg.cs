@@ -146,7 +146,6 @@ namespace J2534_1Tool_0500
         private void tb_hexOnly_KeyPress(object sender, KeyPressEventArgs e)
         {
             e.KeyChar = TextCleanup.HexOnly(e.KeyChar, true);
-            UpdateButtons();
         }
 
         private void tb_TextChanged(object sender, EventArgs e)
