@@ -8,6 +8,9 @@ namespace J2534_1Tool_0500
 {
     public partial class FormMain : Form
     {
+        /// <summary>One tooltip serves every long label and checkbox, so hovering adds none.</summary>
+        private readonly ToolTip hoverTip = new ToolTip();
+
         public FormMain()
         {
             InitializeComponent();
@@ -481,8 +484,7 @@ namespace J2534_1Tool_0500
             // A tooltip is only attached when the status text exceeds 95 characters.
             if (((KryptonLabel) sender).Text.Length > 95)
             {
-                var t = new ToolTip();
-                t.SetToolTip((Control) sender, ((KryptonLabel) sender).Text);
+                hoverTip.SetToolTip((Control) sender, ((KryptonLabel) sender).Text);
             }
         }
         #endregion
@@ -614,8 +616,7 @@ namespace J2534_1Tool_0500
             // A tooltip is only attached to protocol checkboxes whose text exceeds 14 characters.
             if (cb.Text.Length > 14)
             {
-                var t = new ToolTip();
-                t.SetToolTip(cb, cb.Text);
+                hoverTip.SetToolTip(cb, cb.Text);
             }
         }
 
@@ -709,8 +710,7 @@ namespace J2534_1Tool_0500
             // A tooltip is only attached to config labels whose text exceeds 17 characters.
             if (((KryptonLabel) sender).Text.Length > 17)
             {
-                var t = new ToolTip();
-                t.SetToolTip((Control) sender, ((KryptonLabel) sender).Text);
+                hoverTip.SetToolTip((Control) sender, ((KryptonLabel) sender).Text);
             }
         }
         #endregion

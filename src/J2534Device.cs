@@ -125,7 +125,7 @@ namespace J2534_1Tool_0500
             uint channelId;
             // The slot is filled only after the device accepts the connection. index normally
             // comes from ReqPhysChannelArrayIdx.
-            this.JapiMarshal.PassThruConnect(deviceId, protocol, conn, flags, baud, out channelId, pins.ToArray(), (uint[])addResources.ToArray());
+            this.JapiMarshal.PassThruConnect(deviceId, protocol, conn, flags, baud, out channelId, pins.ToArray(), (uint[])addResources?.ToArray());
             this.channels[index] = new J2534ChannelPhysical(this, channelId, protocol, conn, flags, channelUID, TextCleanup.PinsListToUint(pins), baud, addResources);
             isConnected = true;
         }
@@ -201,7 +201,7 @@ namespace J2534_1Tool_0500
 
         internal bool MoveChannel(int source, int destination)
         {
-            if (source < 0 || destination < 0 || destination > 4)
+            if (source < 0 || destination < 0 || destination > 3)
             {
                 return false;
             }
@@ -226,7 +226,7 @@ namespace J2534_1Tool_0500
         /// </summary>
         internal bool MoveChannel(int pIdx, int source, int destination)
         {
-            if (source < 0 || destination < 0 || destination > 10)
+            if (source < 0 || destination < 0 || destination > 9)
             {
                 return false;
             }

@@ -4522,7 +4522,7 @@ namespace J2534_1Tool_0500
             myDialog = new SaveFileDialog();
             myDialog.Title = "Save Messages As:";
             myDialog.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
-            myDialog.FileName = msgInFile;
+            myDialog.FileName = msgOutFile;
             myDialog.Filter = "Message In Files | *.msg";
             DialogResult SaveFile = myDialog.ShowDialog(form);
             if (SaveFile == DialogResult.Cancel)
@@ -4531,7 +4531,7 @@ namespace J2534_1Tool_0500
             }
             else
             {
-                msgInFile = myDialog.FileName;
+                msgOutFile = myDialog.FileName;
                 using (StreamWriter outputFile = new StreamWriter(myDialog.FileName))
                 {
 
@@ -4570,7 +4570,7 @@ namespace J2534_1Tool_0500
             myDialog = new OpenFileDialog();
             myDialog.Title = "Load Message File:";
             myDialog.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
-            myDialog.FileName = String.Format("{0}.msg", msgOutFile);
+            myDialog.FileName = msgOutFile;
             myDialog.Filter = "Message In Files | *.msg";
             DialogResult LoadFile = myDialog.ShowDialog(form);
             if (LoadFile == DialogResult.Cancel)
@@ -5016,7 +5016,7 @@ namespace J2534_1Tool_0500
         /// <summary>
         /// Builds a filter from the selected received message. Its mask has 'F' for every hex digit
         /// of the data, so it matches that data exactly. The filter goes into the next free slot of
-        /// the current channel with FilterDef.NONE and zero tx flags. The filter tab is then
+        /// the message's channel with FilterDef.NONE and zero tx flags. The filter tab is then
         /// redrawn.
         /// </summary>
         internal void EMenuMsgInFilt(Control ctrl)
@@ -5024,7 +5024,7 @@ namespace J2534_1Tool_0500
             if (ctrl.Name == "msgsGVMsgIn")
             {
                 DataGridViewRow selRow = ((KryptonDataGridView)ctrl).SelectedRows[0];
-                J2534Channel selChannel = device.GetChannel(globCurrChannelUID);
+                J2534Channel selChannel = device.GetChannel((String)selRow.Cells[2].Value);
                 if (selChannel == null)
                 {
                     return;

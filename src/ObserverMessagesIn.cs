@@ -95,7 +95,7 @@ namespace J2534_1Tool_0500
             {
                 // Rows whose messages were trimmed get negative indices and are left out.
                 int rowNum = rows[i].Index - numDel;
-                if (rowNum > 0)
+                if (rowNum >= 0)
                 {
                     rowNums.Add(rowNum);
                 }
