@@ -282,7 +282,7 @@ namespace J2534_1Tool_0500
                 return null;
             }
 
-            return channels[pIdx].logicalChannels[index2];
+            return channels[pIdx]?.logicalChannels[index2];
         }
 
 

@@ -180,5 +180,29 @@ namespace J2534Tool.Tests
                 Assert.Empty(LogMessagesIn.GetAllEntries());
             }
         }
+
+        [Fact]
+        public void AMessageOfADisconnectedLogicalChannelKeepsItsMenu()
+        {
+            using (Window w = Echoing())
+            {
+                w.Form.conConCBoProtocolLog.SelectedItem = "ISO15765_LOGICAL";
+                w.Raise("conConBtnConnectLog_Click");
+                w.Show(w.Form.navFilters);
+                w.Raise("filtBtnCreatePassAll_Click");
+                w.Raise("filtBtnApply_Click");
+                w.Send("00 00 07 E0 01");
+                Assert.Equal("ISO15765_LOGICAL - 0 - 0", w.ReadOnce().Last().prot);
+                w.Form.conConCBoProtocolPhys.SelectedItem = "CAN - 0x060E - 0";
+                w.Raise("conConBtnDisconnectPhys_Click");
+                DataGridView grid = w.Form.msgsGVMsgIn;
+                Window.Focus(grid);
+                grid.ClearSelection();
+                grid.Rows[grid.Rows.Count - 1].Selected = true;
+                Window.RightClick(grid, w.Form.miCMnuCopyData);
+                Assert.False(w.Form.miCMnuMakeFilter.Enabled);
+                Assert.Equal("00 00 07 E0 01", Clipboard.GetText());
+            }
+        }
     }
 }
