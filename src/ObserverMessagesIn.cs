@@ -29,7 +29,7 @@ namespace J2534_1Tool_0500
             gv.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
 
             bindList = new BindingList<MessageInElement>();
-            bindSource = new BindingSource(bindList, null);
+            bindSource = new BindingSource(bindList, "");
             gv.DataSource = bindSource;
         }
 

@@ -41,6 +41,22 @@ namespace J2534Tool.Tests
         }
 
         [Fact]
+        public void TheTenThousandthMessageTrimsTheGridToTheNewest7500()
+        {
+            using (Window w = Echoing())
+            {
+                for (int i = 1; i <= 10001; i++)
+                {
+                    LogMessagesIn.AddMessage(J2534Device.CreatePTMsgFromString(ProtocolId.CAN, 0, 0, i.ToString("X8")), w.ML.globCurrChannelUID);
+                }
+                Window.Pump();
+                DataGridView grid = w.Form.msgsGVMsgIn;
+                Assert.Equal(7501, grid.Rows.Count);
+                Assert.Equal("00 00 27 11", grid.Rows[7500].Cells[5].Value);
+            }
+        }
+
+        [Fact]
         public void SaveAllAndSaveSelectedWriteTheReceivedRows()
         {
             using (Window w = Echoing())
