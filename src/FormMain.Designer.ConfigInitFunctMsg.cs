@@ -17,7 +17,7 @@ namespace J2534_1Tool_0500
         /// Lays out config, init and functional-message controls; modify boxes' TabIndex 0–10
         /// follows row order.
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializeConfigInitAndFunctMsgPages()
         {
             this.confTbModP11.KeyPress += new KeyPressEventHandler(TextBox_Config_Hex_KeyPress);
 

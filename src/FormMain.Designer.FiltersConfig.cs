@@ -3,15 +3,12 @@ using System.Drawing;
 using System.Windows.Forms;
 
 namespace J2534_1Tool_0500 {
-    /// <summary>
-    /// FormMain partial class - InitializeComponent routine parts 4
-    /// </summary>
     public partial class FormMain : Form {
 
         /// <summary>
-        /// Part 4 of routine
+        /// Lays out the filters page and the first config rows.
         /// </summary>
-        private void InitializeComponentPart4() {
+        private void InitializeFiltersAndConfigPages() {
             //
             // filtLblEnF5
             //

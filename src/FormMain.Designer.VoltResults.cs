@@ -10,7 +10,7 @@ namespace J2534_1Tool_0500
         /// <summary>
         /// Ends init and resumes layout for every control, so call it last.
         /// </summary>
-        private void InitializeComponentPart7()
+        private void InitializeVoltAndResultsPages()
         {
             var resources = new System.ComponentModel.ComponentResourceManager(typeof(FormMain));
             

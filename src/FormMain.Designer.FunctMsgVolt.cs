@@ -14,7 +14,7 @@ namespace J2534_1Tool_0500
         /// <summary>
         /// Delete buttons start hidden; all byte boxes share one KeyPress handler.
         /// </summary>
-        private void InitializeComponentPart6()
+        private void InitializeFunctMsgAndVoltPages()
         {
             #region A_Message_Functions
             #region fctMsgs_kryptonTextBox_ModA_27

@@ -13,7 +13,7 @@ namespace J2534_1Tool_0500
         /// <summary>
         /// All ten rows share each handler, so handlers must go by sender.
         /// </summary>
-        void InitializeComponentPart3()
+        void InitializeMessagesAndPeriodicPages()
         {
 
             this.moCMnuClear.Click += new System.EventHandler(this.eMnuClear_Click);
