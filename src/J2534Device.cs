@@ -63,7 +63,7 @@ namespace J2534_1Tool_0500
             mTx.msgHandle = handle;
             mTx.txFlags = flags;
             mTx.dataLength = numBytes;
-            for (int i = 0; i < (int)hexValue.Value.Length; i++)
+            for (int i = 0; i < hexValue.Value.Length; i++)
             {
                 mTx.data[i] = hexValue.Value[i];
             }
@@ -125,7 +125,7 @@ namespace J2534_1Tool_0500
             uint channelId;
             // The slot is filled only after the device accepts the connection. index normally
             // comes from ReqPhysChannelArrayIdx.
-            this.JapiMarshal.PassThruConnect(deviceId, protocol, conn, flags, baud, out channelId, pins.ToArray(), (uint[])addResources?.ToArray());
+            this.JapiMarshal.PassThruConnect(deviceId, protocol, conn, flags, baud, out channelId, pins.ToArray(), addResources?.ToArray());
             this.channels[index] = new J2534ChannelPhysical(this, channelId, protocol, conn, flags, channelUID, TextCleanup.PinsListToUint(pins), baud, addResources);
             isConnected = true;
         }

@@ -229,7 +229,7 @@ namespace J2534_1Tool_0500
             }
             else if (device.isOpen)
             {
-                J2534ChannelPhysical selChannel = (J2534ChannelPhysical)device.channels[selProtIndex];
+                J2534ChannelPhysical selChannel = device.channels[selProtIndex];
                 EnableConnectPhysicalOptions(false);
                 connectTab.pinSelTb.Text = TextCleanup.PinsUintToHexText(selChannel.pinsValue);
                 
@@ -853,7 +853,7 @@ namespace J2534_1Tool_0500
 
                 LogMain.WriteEntry(device.name, String.Format("PassThruConnect({0}) - Physical - OK", fullUID), false);
 
-                J2534ChannelPhysical newChannel = (J2534ChannelPhysical)device.channels[reqChannelIdx];
+                J2534ChannelPhysical newChannel = device.channels[reqChannelIdx];
 
                 //update protocolCBOPhys contents with selectedProt idx as selected
                 
@@ -947,7 +947,7 @@ namespace J2534_1Tool_0500
             {
                 try
                 {
-                    tmpVal = TextCleanup.ConvertFieldToDecUint((string)connectTab.baudrateCBO.Text);
+                    tmpVal = TextCleanup.ConvertFieldToDecUint(connectTab.baudrateCBO.Text);
                 }
                 catch
                 {
@@ -990,7 +990,7 @@ namespace J2534_1Tool_0500
             {
                 String selUID = connectTab.protocolsCBOPhys.SelectedItem.ToString();
                 int selPhysIdx = device.GetChannelIdx(selUID);
-                J2534ChannelPhysical selChannel = (J2534ChannelPhysical)device.channels[selPhysIdx];
+                J2534ChannelPhysical selChannel = device.channels[selPhysIdx];
 
                 RemoveLogChannelUIDs(selPhysIdx);
    
@@ -1081,7 +1081,7 @@ namespace J2534_1Tool_0500
                 ProtocolId selectedProt = J2534Protocols.GetProt((String)connectTab.protocolsCBOLog.SelectedItem);
                 String selectedPhysUID = (String)connectTab.protocolsCBOPhys.SelectedItem;
                 int selPhysIdx = device.GetChannelIdx(selectedPhysUID);
-                J2534ChannelPhysical selPhysChannel = (J2534ChannelPhysical)device.channels[selPhysIdx];
+                J2534ChannelPhysical selPhysChannel = device.channels[selPhysIdx];
                 int reqChannelIdx = selPhysChannel.reqLogChannelArrayIdx(selectedProt, out fullUID);
 
                 if (selectedProt == ProtocolId.ISO15765_LOGICAL)
@@ -3133,7 +3133,7 @@ namespace J2534_1Tool_0500
             }
             else
             {
-                voltStr = String.Format("{0:0.0} VDC", (double)mVoltsIn / 1000.0);
+                voltStr = String.Format("{0:0.0} VDC", mVoltsIn / 1000.0);
             }
             return voltStr;
         }
