@@ -332,7 +332,7 @@ namespace J2534_1Tool_0500 {
             section += "Mask=" + jFilter.mask + Environment.NewLine;
             section += "Pattern=" + jFilter.pattern + Environment.NewLine;
             section += "TxFlags=" + jFilter.txFlags + Environment.NewLine;
-            section += "Enabled=" + (jFilter.filterType != 0 ? "True" : "False") + Environment.NewLine;
+            section += "Enabled=" + (jFilter.filterType != FilterDef.NONE ? "True" : "False") + Environment.NewLine;
             return section;
         }
         #endregion

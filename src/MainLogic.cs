@@ -890,10 +890,10 @@ namespace J2534_1Tool_0500
                 
                 //set the default flags value of the newly connected protocol
                 newChannel.defaultFlags = SetDefaultFlags(selectedProt);
-                // Bit 0x100 of the connect flags is carried into the channel's default flags.
-                if ((connectFlags & 0x100) != 0)
+                // The CAN_29BIT_ID connect flag is carried into the channel's default flags.
+                if ((connectFlags & (uint)PassThroughConnect.CAN_29BIT_ID) != 0)
                 {
-                    newChannel.defaultFlags |= 0x100;
+                    newChannel.defaultFlags |= (uint)TxFlags.CAN_29BIT_ID;
                 }
 
                 AddOpenProtocol(fullUID);
@@ -1684,7 +1684,7 @@ namespace J2534_1Tool_0500
                     // A slot is started only when it is empty or not running (filterType 0) and
                     // the row names a real type. A running, unchanged filter is left alone.
                     if ((selChannel.filters[filterIdx] == null ||
-                        selChannel.filters[filterIdx].filterType == 0) &&
+                        selChannel.filters[filterIdx].filterType == FilterDef.NONE) &&
                         (String)filterUI.filterType.SelectedItem != "None")
                     {
                         FilterDef selFilter = StringToFilterType((String)filterUI.filterType.SelectedItem);
@@ -1946,7 +1946,7 @@ namespace J2534_1Tool_0500
         private bool DeleteFilter(J2534Filter jFilter, FilterElt filterUI)
         {
             if (jFilter == null ||
-                jFilter.filterType == 0)
+                jFilter.filterType == FilterDef.NONE)
             {
                 return false;
             }
@@ -1965,7 +1965,7 @@ namespace J2534_1Tool_0500
             }
             if (StringToFilterType((string)filterUI.filterType.SelectedItem) != jFilter.filterType)
             {
-                if (jFilter.filterType != 0)
+                if (jFilter.filterType != FilterDef.NONE)
                 {
                     tmpDel = true;
                 }
@@ -3532,7 +3532,7 @@ namespace J2534_1Tool_0500
                     fltr.pattern.Text = selFilter.pattern;
                     fltr.txFlags.Text = String.Format("0x{0:X8}", selFilter.txFlags);
                     fltr.filterType.Text = selFilter.AsStringFilterType();
-                    fltr.enabled.Text = (selFilter.filterType == 0) ? "" : "*";
+                    fltr.enabled.Text = (selFilter.filterType == FilterDef.NONE) ? "" : "*";
                 }
                 fltr.label.Enabled = true;
                 fltr.mask.Enabled = true;
