@@ -471,7 +471,10 @@ namespace J2534_1Tool_0500 {
                     int idx = ML.protBS.IndexOf(savedProtocol);
 
                     // Position raises no change when it already stands there, while the tabs show the channel loaded last.
-                    if (idx == ML.protBS.Position) { ML.ChangeProtocol(savedProtocol); } else if (idx >= 0) { ML.protBS.Position = idx; }
+                    // A protocol that was not reconnected (idx -1) leaves the current channel as it is.
+                    if (idx >= 0) {
+                        if (idx == ML.protBS.Position) { ML.ChangeProtocol(savedProtocol); } else { ML.protBS.Position = idx; }
+                    }
                 }
 
                 ML.messagesTab.txFlags.Text = setKeysValues["txtOutFlags"];
